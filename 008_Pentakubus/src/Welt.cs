@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+
+namespace Pentakubus
+{
+    public class Welt
+	{
+        /// <summary>
+        /// Nur im Quellcode anpassbar; the same rule applies to the two sizes below.
+        /// </summary>
+        public static int Zeilenanzahl = 8; // Nur im Quellcode anpassbar
+        public static int Spaltenanzahl = 8; // Nur im Quellcode anpassbar
+        public static int Schichtenanzahl = 8; // Nur im Quellcode anpassbar
+        /// <summary>
+        /// Computed once during static initialisation; changing a dimension at runtime does not
+        /// update this value.
+        /// </summary>
+        public static int Buttonanzahl = Zeilenanzahl * Spaltenanzahl * Schichtenanzahl;
+	}
+}
