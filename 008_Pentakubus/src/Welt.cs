@@ -7,8 +7,8 @@ namespace Pentakubus
         /// <summary>
         /// Nur im Quellcode anpassbar; the same rule applies to the two sizes below.
         /// </summary>
-        public static int Zeilenanzahl = 8; // Nur im Quellcode anpassbar
-        public static int Spaltenanzahl = 8; // Nur im Quellcode anpassbar
+        public static int Zeilenanzahl = 10; // Nur im Quellcode anpassbar
+        public static int Spaltenanzahl = 16; // Nur im Quellcode anpassbar
         public static int Schichtenanzahl = 8; // Nur im Quellcode anpassbar
         /// <summary>
         /// Computed once during static initialisation; changing a dimension at runtime does not

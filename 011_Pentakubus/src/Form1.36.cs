@@ -7,23 +7,6 @@ namespace Pentakubus
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Board state, one flag per cell, true when the cell is set. The handlers below write up
-        /// to index 625, so the array must hold at least 626 entries before solving is allowed. A
-        /// shorter array throws IndexOutOfRangeException on the first click.
-        /// </summary>
-        public bool[] Spielfeld;
-        /// <summary>
-        /// Gate for all cell clicks below. Only while it is true do clicks change the board.
-        /// </summary>
-        public bool LoesenIstFertig;
-        /// <summary>
-        /// Running total of set cells. Every click that turns a button DarkGray adds one and every
-        /// click that turns it White subtracts one, so the total stays equal to the number of set
-        /// cells only if nothing else changes the button colours or this field without matching the
-        /// other.
-        /// </summary>
-        public int AnzahlGesetzterFelder;
-        /// <summary>
         /// Cell buttons 616 to 626, each tied to one Spielfeld entry one below its number.
         /// </summary>
         private Button button616;
@@ -37,15 +20,6 @@ namespace Pentakubus
         private Button button624;
         private Button button625;
         private Button button626;
-        /// <summary>
-        /// Shows AnzahlGesetzterFelder. Its text and fore colour are rewritten on every toggle.
-        /// </summary>
-        private Label lbl_gesetzte_Felder;
-        /// <summary>
-        /// Solve button. Its back colour is set to the same green or dark red as the count label
-        /// after every toggle.
-        /// </summary>
-        private Button btnloesung;
 
         /// <summary>
         /// Toggles cell 615 between free (White) and set (DarkGray). It keeps Spielfeld, the count,

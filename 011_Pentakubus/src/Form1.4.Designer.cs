@@ -6,12 +6,6 @@ namespace Pentakubus
 {
 	public partial class Form1 : Form
 	{
-        public bool[] Spielfeld;
-
-        public bool LoesenIstFertig;
-
-        public int AnzahlGesetzterFelder;
-        
         private Button button1034;
 
         private Button button1035;
@@ -34,9 +28,6 @@ namespace Pentakubus
 
         private Button button1044;
 
-        private Label lbl_gesetzte_Felder;
-
-        private Button btnloesung;
 
 
         private void button1034_Click(object sender, EventArgs e)

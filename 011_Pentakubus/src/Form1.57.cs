@@ -7,23 +7,6 @@ namespace Pentakubus
     public partial class Form1 : Form
     {
         /// <summary>
-        /// One flag per board cell, true while that cell is marked. A button's cell is its number
-        /// minus one. The handlers here write indices 967 to 977 and never read them back.
-        /// </summary>
-        public Boolean[] Spielfeld;
-        /// <summary>
-        /// Gate for every cell click in this file. While it is false, clicks leave the board, the
-        /// count and both indicators untouched.
-        /// </summary>
-        public Boolean LoesenIstFertig;
-        /// <summary>
-        /// Number of marked cells, mirrored in lbl_gesetzte_Felder. Each accepted click changes it
-        /// by exactly one, with no range check, together with the button colour and the Spielfeld
-        /// entry. The three stay in step only as long as every change goes through a handler like
-        /// these.
-        /// </summary>
-        public Int32 AnzahlGesetzterFelder;
-        /// <summary>
         /// Each cell button's own BackColor holds its marked state. White means unmarked, and any
         /// other colour means marked.
         /// </summary>
@@ -38,16 +21,6 @@ namespace Pentakubus
         private Button button976;
         private Button button977;
         private Button button978;
-        /// <summary>
-        /// Shows AnzahlGesetzterFelder. Its ForeColor is green for the seventeen accepted counts
-        /// and dark red otherwise.
-        /// </summary>
-        private System.Windows.Forms.Label lbl_gesetzte_Felder;
-        /// <summary>
-        /// Its BackColor is set together with the counter's ForeColor on every accepted cell click,
-        /// so the two always match after a click.
-        /// </summary>
-        private System.Windows.Forms.Button btnloesung;
 
         /// <summary>
         /// Toggles the cell behind button968, Spielfeld index 967, and refreshes the counter and

@@ -8,17 +8,6 @@ namespace Pentakubus
     public partial class Form1: System.Windows.Forms.Form
     {
         /// <summary>
-        /// Each toggle in the handlers below changes exactly one entry here and moves
-        /// AnzahlGesetzterFelder by one in the same direction. The entry and the count always
-        /// change together.
-        /// </summary>
-        public bool[] Spielfeld;    //Wahr-Feld Gesetzt, Falsch-Leer oder Gesperrt, Feldnumer beginnt bei 0
-        /// <summary>
-        /// While this is false, every click handler below does nothing: no color, Spielfeld entry
-        /// or count changes. The toggles only take effect once it has been set to true.
-        /// </summary>
-        public bool LoesenIstFertig = false;
-        /// <summary>
         /// Starts at 0 and moves by exactly one per toggle. It is the only value the green or dark
         /// red rule reads, and it is what the label shows.
         /// </summary>
@@ -51,14 +40,6 @@ namespace Pentakubus
         private Label lbl_gesetzte_Felder;
         #endregion
 
-        #region Button(Loesung)
-        /// <summary>
-        /// Its BackColor is always set in the same statement block as the label's ForeColor, so
-        /// both show the same color.
-        /// </summary>
-        private Button btnloesung;
-
-        #endregion
         #region Button100_199 Click
         /// <summary>
         /// Toggles cell 98 between set (DarkGray, true) and empty (White, false), then refreshes

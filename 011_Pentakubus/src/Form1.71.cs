@@ -5,12 +5,6 @@ namespace Pentakubus
     public partial class Form1 : Form
     {
 
-        public int[,] Matrix;
-
-        public int[] Buttonnummern;
-
-        Node[] LoesungenNode;
-
         public EineLoesung[] Loesung;
 
         /// <summary>

@@ -81,11 +81,10 @@ namespace Pentakubus
                 string binaer = File.ReadAllText(Fileopener.FileName);
 
                 // ReadAllText returns the saved digits plus the line break that WriteLine added in
-                // SpeichernUnter. On Windows that break is "\r\n", hence the "+ 2". A file whose
-                // line ends with a single "\n", or that has a trailing blank line, is rejected
-                // here. The check runs before clear(), so a rejected file leaves the current
+                // SpeichernUnter ("\r\n" on Windows, "\n" elsewhere); the trailing break is not
+                // counted. The check runs before clear(), so a rejected file leaves the current
                 // figure untouched.
-                if (binaer.Length == Welt.Buttonanzahl + 2)
+                if (binaer.TrimEnd('\r', '\n').Length == Welt.Buttonanzahl)
                 {
                     this.clear();
 

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Extensions;
 using System.Windows.Forms;
 
 namespace Pentakubus

@@ -8,24 +8,7 @@ namespace Pentakubus
     public partial class Form1 : Form
     {
         #region Felder
-        public bool[] Spielfeld;
-        public int[,] Matrix;
-        public Node[] Header;
-        public int[] Buttonnummern;
-        public int[] ButtonnummernReverse;
-        public int AnzahlZeilen;
-        public bool Stop;
-        public bool LoesenIstFertig;
-        Node[] LoesungenNode;
-        int i1;
-        public int AnzahlLoesungen;
-        public int AngezeigteLoesung;
-        public int[] sortId;
-        public string[] bin;
         public EineLoesung6[] Loesung6;
-        public int sekunden;   // Stoppuhr
-        public int minuten;    // Stoppuhr
-        public int stunden;    // Stoppuhr
         #endregion
 
         #region 6Steine
