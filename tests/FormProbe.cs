@@ -52,6 +52,8 @@ public static class FormProbe
     /// </summary>
     public static string[] Modal(Action aktion, Action<Form> antwort)
     {
+        // A quit message left by Application.Exit (a program's Beenden) would close the next modal window at once.
+        Application.DoEvents();
         var gesehen = new System.Collections.Generic.List<string>();
         Form[] vorher = Application.OpenForms.Cast<Form>().ToArray();
         var timer = new Timer { Interval = 100 };

@@ -7,41 +7,6 @@ namespace Tangram
 
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// One flag per grid cell, indexed row by row over Welt.Zeilenanzahl * Welt.Spaltenanzahl;
-        /// true marks a cell of the figure that must be covered.
-        /// </summary>
-        public bool[] Spielfeld;
-
-        public bool LoesenIstFertig;
-        public int AnzahlLoesungen;
-        public bool Stop;
-        /// <summary>
-        /// Current recursion depth of the search; it is also the next free slot in LoesungenNode,
-        /// raised before each recursive call and lowered after it.
-        /// </summary>
-        private int i1;
-        private Node[] LoesungenNode;
-        public Node[] Header;
-        public int AngezeigteLoesung;
-        public int[] Buttonnummern;
-        public int[] ButtonnummernReverse;
-        public int AnzahlZeilen;
-        /// <summary>
-        /// Exact-cover matrix for one piece group combination. Column 0-4 holds the piece slot from
-        /// sortId and column 5-44 holds the compact cell index from ButtonnummernReverse plus 5.
-        /// </summary>
-        public int[,] Matrix;
-        /// <summary>
-        /// Maps a piece group Id (minus 1) to its 1-based id column in Matrix; it is rebuilt by
-        /// sortstring for every combination.
-        /// </summary>
-        public int[] sortId;
-        /// <summary>
-        /// Every 14-character 0/1 pattern with a fixed number of ones; character k says whether
-        /// piece group k+1 takes part in the current combination.
-        /// </summary>
-        public string[] bin;
         public EineLoesung5[] Loesung5;
         public EineLoesung4[] Loesung4;
         private Button btnStart;

@@ -12,19 +12,6 @@ namespace Tangram
         /// </summary>
         public int AnzahlGesetzterFelder = 0;
         /// <summary>
-        /// One flag per grid cell. Index i belongs to button (i + 1), so button391 writes
-        /// Spielfeld[390]. The save and load code walk indices 0 to 399.
-        /// </summary>
-        public bool[] Spielfeld;
-        public bool LoesenIstFertig = false;
-        public int AnzahlLoesungen = 0;
-        /// <summary>
-        /// Zero-based index of the shown tiling. The label adds 1, so index 0 reads "Lösung 1 von
-        /// N".
-        /// </summary>
-        public int AngezeigteLoesung = 0;
-
-        /// <summary>
         /// The same toggle pattern repeats for each grid button. It flips the cell, adjusts the
         /// count, and recolours the count label and the start button.
         /// </summary>
@@ -543,8 +530,8 @@ namespace Tangram
                 {
                     // CreateText overwrites an existing file of the same name.
                     System.IO.StreamWriter xmlFile = System.IO.File.CreateText(sfd.FileName);
-                    // WriteLine appends the platform newline. On Windows that is "\r\n", which
-                    // makes the file 402 characters, the exact length Oeffnen expects.
+                    // WriteLine appends the platform newline ("\r\n" on Windows, "\n" elsewhere);
+                    // Oeffnen trims it off again.
                     xmlFile.WriteLine(speichern);
                     // Closing flushes the text to disk. Without it the file could stay empty or
                     // incomplete.
@@ -564,10 +551,9 @@ namespace Tangram
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 string oeffnen = System.IO.File.ReadAllText(ofd.FileName);
-                // 402 = 400 cell characters + "\r\n" from WriteLine. A file saved with only "\n",
-                // or edited so that a trailing newline is missing, is rejected with the error
-                // message.
-                if (oeffnen.Length == 402)
+                // 400 cell characters; the line end WriteLine added ("\r\n" on Windows, "\n"
+                // elsewhere) is trimmed off first.
+                if (oeffnen.TrimEnd('\r', '\n').Length == 400)
                 {
                     // clear() runs before the loop because the loop only adds to
                     // AnzahlGesetzterFelder. Any earlier count would otherwise be carried into the
@@ -608,7 +594,7 @@ namespace Tangram
                 }
                 else
                 {
-                    // Any file whose length is not exactly 402 ends here, and the current shape
+                    // Any file whose line is not exactly 400 characters ends here, and the current shape
                     // stays unchanged.
                     MessageBox.Show("Die Datei konnte nicht geöffnet werden!");
                 }
@@ -745,10 +731,10 @@ namespace Tangram
         {
             if (LoesenIstFertig == true)
             {
-                // The upper bound is AnzahlLoesungen - 1 because the index is zero-based. With 5
-                // tilings the last valid index is 4. The separate AnzahlLoesungen != 0 test also
-                // stops forward paging when no tiling was found.
-                if ((AngezeigteLoesung < AnzahlLoesungen - 1) && (AnzahlLoesungen != 0))
+                // The upper bound is the number of stored tilings (at most 1000) - 1 because the
+                // index is zero-based. With 5 tilings the last valid index is 4. The separate
+                // AnzahlLoesungen != 0 test also stops forward paging when no tiling was found.
+                if ((AngezeigteLoesung < Math.Min(AnzahlLoesungen, 1000) - 1) && (AnzahlLoesungen != 0))
                 {
                     AngezeigteLoesung++;
                     // The index is advanced before the call, so angezeigenLoesung always receives

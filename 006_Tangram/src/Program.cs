@@ -2,6 +2,7 @@ namespace Tangram
 {
 	class Program
 	{
+		[System.STAThread]
 		static void Main(string[] args)
 		{
             System.Windows.Forms.Application.EnableVisualStyles();
