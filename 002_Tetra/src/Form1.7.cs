@@ -36,7 +36,7 @@ namespace Tetra
             // columns, so the depth never goes past six.
             LoesungenNode = new Node[6];
             
-            // Builds the 210 ten-character masks that choose six of the ten pieces. They must
+            // Builds the 5005 fifteen-character masks that choose six of the fifteen pieces. They must
             // exist before the loop reads bin.Length.
             nueberk6();
             
@@ -94,19 +94,19 @@ namespace Tetra
         }
         #region 6besonderes
         /// <summary>
-        /// Fills bin with every 10-bit pattern that has exactly six ones. There are C(10,6) = 210
+        /// Fills bin with every 15-bit pattern that has exactly six ones. There are C(15,6) = 5005
         /// of them, which matches the array size. Character k of a pattern says whether piece Id
         /// k+1 takes part.
         /// </summary>
         private void nueberk6()
         {
-            bin = new string[210];
+            bin = new string[5005];
             int schlupf = 0;
-            string[] binzahlen = new string[1024];
+            string[] binzahlen = new string[32768];
 
             // Convert.ToString(i, 2) drops leading zeros. For example, 63 gives "111111", and the
             // loop further down pads it.
-            for (int i = 0; i < 1024; i++)
+            for (int i = 0; i < 32768; i++)
             {
                 binzahlen[i] = Convert.ToString(i, 2);
             }
@@ -114,7 +114,7 @@ namespace Tetra
             for (int i = 0; i < binzahlen.Length; i++)
             {
                 // Only patterns with exactly six ones are kept. The loop runs in ascending numeric
-                // order, so bin[0] comes from 63 and bin[209] from 1008.
+                // order, so bin[0] comes from 63 and bin[5004] from 32256.
                 if (binzahlen[i].Count(c => c == '1') == 6)
                 {
                     bin[schlupf] = binzahlen[i];
@@ -122,11 +122,11 @@ namespace Tetra
                 }
             }
 
-            // Left-pad to ten characters so index k always refers to the same piece. For example,
-            // "111111" becomes "0000111111", which selects pieces 5 to 10.
+            // Left-pad to fifteen characters so index k always refers to the same piece. For example,
+            // "111111" becomes "000000000111111", which selects pieces 10 to 15.
             for (int i = 0; i < bin.Length; i++)
             {
-                while (bin[i].Length < 10)
+                while (bin[i].Length < 15)
                 {
                     bin[i] = "0" + bin[i];
                 }
@@ -153,334 +153,6 @@ namespace Tetra
                     Buttonnummern[buttonzaehler] = i;
                     ButtonnummernReverse[i] = buttonzaehler;
                     buttonzaehler++;
-                }
-            }
-        }
-        /// <summary>
-        /// Builds the 0/1 exact-cover matrix for one mask. Columns 0-5 are the six chosen pieces
-        /// and columns 6-41 are the 36 figure cells. Each row is one placement of one orientation,
-        /// so every row holds exactly seven ones.
-        /// </summary>
-        public void MatrixErzeugen6(int binzaehler)
-        {
-            // Rebuilt on every call because it reads the current Spielfeld.
-            ButtonnummernUmrechnen6();
-
-            // The first constructor argument is the piece Id from 1 to 10, and Steine[i].Id is
-            // compared against it below. The remaining twelve numbers are passed on to Stein as
-            // given. Several entries share an Id, one for each orientation of that piece.
-            Stein S1_1_1_1_2_1_3_1_4_1_5_1_6_1 = new Stein(1, 1, 1, 1, 2, 1, 3, 1, 4, 1, 5, 1, 6);
-            Stein S1_2_2_2_3_2_4_2_5_2_6_2_1_2 = new Stein(1, 2, 1, 2, 2, 2, 3, 2, 4, 2, 5, 2, 6);
-            Stein S2_1_9_1_12_2_2_2_5_2_7_2_10_2 = new Stein(1, 1, 9, 1, 12, 2, 2, 2, 5, 2, 7, 2, 10);
-            Stein S2_2_3_2_6_3_2_3_5_3_7_3_10_3 = new Stein(1, 2, 3, 2, 6, 3, 2, 3, 5, 3, 7, 3, 10);
-            Stein S3_1_2_1_5_1_7_1_10_1_9_1_12_2 = new Stein(2, 1, 2, 1, 5, 1, 7, 1, 10, 1, 9, 1, 12);
-            Stein S3_2_2_2_5_2_7_2_10_2_9_2_12_2 = new Stein(2, 2, 2, 2, 5, 2, 7, 2, 10, 2, 9, 2, 12);
-            Stein S4_1_7_1_10_1_12_1_9_2_2_2_5_3 = new Stein(2, 1, 7, 1, 10, 1, 12, 1, 9, 2, 2, 2, 5);
-            Stein S4_2_1_2_4_2_3_2_6_3_2_3_5_2 = new Stein(2, 2, 1, 2, 4, 2, 3, 2, 6, 3, 2, 3, 5);
-            Stein S5_1_9_1_12_2_1_2_4_2_2_2_5 = new Stein(2, 1, 9, 1, 12, 2, 1, 2, 4, 2, 2, 2, 5);
-            Stein S5_2_3_2_6_3_1_3_4_3_2_3_5 = new Stein(2, 2, 3, 2, 6, 3, 1, 3, 4, 3, 2, 3, 5);
-            Stein S6_1_3_1_6_2_1_2_4_2_2_2_5_6 = new Stein(2, 1, 3, 1, 6, 2, 1, 2, 4, 2, 2, 2, 5);
-            Stein S6_2_3_2_6_3_7_3_10_3_8_3_11 = new Stein(2, 2, 3, 2, 6, 3, 7, 3, 10, 3, 8, 3, 11);
-            Stein S7_1_2_1_5_1_3_1_6_2_1_2_4 = new Stein(2, 1, 2, 1, 5, 1, 3, 1, 6, 2, 1, 2, 4);
-            Stein S7_2_2_2_5_2_3_2_6_3_7_3_10 = new Stein(2, 2, 2, 2, 5, 2, 3, 2, 6, 3, 7, 3, 10);
-            Stein S8_1_2_1_5_1_3_1_6_1_7_1_10 = new Stein(2, 1, 2, 1, 5, 1, 3, 1, 6, 1, 7, 1, 10);
-            Stein S8_2_2_2_5_2_3_2_6_2_7_2_10 = new Stein(2, 2, 2, 2, 5, 2, 3, 2, 6, 2, 7, 2, 10);
-            Stein S9_1_3_1_4_1_6_2_1_2_4_2_5 = new Stein(3, 1, 1, 1, 4, 1, 3, 1, 6, 2, 1, 2, 4);
-            Stein S9_2_3_2_4_2_6_3_2_3_5_3_7 = new Stein(3, 2, 1, 2, 4, 2, 3, 2, 6, 3, 7, 3, 10);
-            Stein S10_1_9_1_12_2_2_2_5_2_3_2_6 = new Stein(3, 1, 9, 1, 12, 2, 2, 2, 5, 2, 3, 2, 6);
-            Stein S10_2_3_2_6_3_2_3_5_3_3_3_6 = new Stein(3, 2, 3, 2, 6, 3, 2, 3, 5, 3, 3, 3, 6);
-            Stein S11_1_2_1_5_1_7_1_10_1_8_1_11 = new Stein(3, 1, 2, 1, 5, 1, 7, 1, 10, 1, 8, 1, 11);
-            Stein S11_2_2_2_5_2_7_2_10_2_8_2_11 = new Stein(3, 2, 2, 2, 5, 2, 7, 2, 10, 2, 8, 2, 11);
-            Stein S12_1_8_1_11_1_9_1_12_2_2_2_5 = new Stein(3, 1, 8, 1, 11, 1, 9, 1, 12, 2, 2, 2, 5);
-            Stein S12_2_2_2_5_2_3_2_6_3_2_3_5 = new Stein(3, 2, 2, 2, 5, 2, 3, 2, 6, 3, 2, 3, 5);
-            Stein S13_1_1_1_4_1_2_1_5_1_7_1_10 = new Stein(3, 1, 1, 1, 4, 1, 2, 1, 5, 1, 7, 1, 10);
-            Stein S13_2_1_2_4_2_2_2_5_2_7_2_10 = new Stein(3, 2, 1, 2, 4, 2, 2, 2, 5, 2, 7, 2, 10);
-            Stein S14_1_3_1_6_2_1_2_4_2_3_2_6 = new Stein(3, 1, 3, 1, 6, 2, 1, 2, 4, 2, 3, 2, 6);
-            Stein S14_2_3_2_6_3_7_3_10_3_9_3_12 = new Stein(3, 2, 3, 2, 6, 3, 7, 3, 10, 3, 9, 3, 12);
-            Stein S15_1_9_1_10_1_11_1_12_2_2_2_7 = new Stein(4, 1, 9, 1, 10, 1, 11, 1, 12, 2, 2, 2, 7);
-            Stein S15_2_3_2_4_2_5_2_6_3_2_3_7 = new Stein(4, 2, 3, 2, 4, 2, 5, 2, 6, 3, 2, 3, 7);
-            Stein S16_1_9_2_2_2_7_2_4_2_5_2_6 = new Stein(4, 1, 9, 2, 2, 2, 7, 2, 4, 2, 5, 2, 6);
-            Stein S16_2_3_3_2_3_7_3_4_3_5_3_6 = new Stein(4, 2, 3, 3, 2, 3, 7, 3, 4, 3, 5, 3, 6);
-            Stein S17_1_9_2_2_2_7_2_10_2_11_2_12 = new Stein(4, 1, 9, 2, 2, 2, 7, 2, 10, 2, 11, 2, 12);
-            Stein S17_2_3_3_2_3_7_3_10_3_11_3_12 = new Stein(4, 2, 3, 3, 2, 3, 7, 3, 10, 3, 11, 3, 12);
-            Stein S18_1_2_1_5_1_7_1_10_1_11_1_12 = new Stein(5, 1, 2, 1, 5, 1, 7, 1, 10, 1, 11, 1, 12);
-            Stein S18_2_2_2_5_2_7_2_10_2_11_2_12 = new Stein(5, 2, 2, 2, 5, 2, 7, 2, 10, 2, 11, 2, 12);
-            Stein S19_1_7_1_9_1_10_1_12_2_2_2_7 = new Stein(5, 1, 7, 1, 9, 1, 10, 1, 12, 2, 2, 2, 7);
-            Stein S19_2_1_2_3_2_4_2_6_3_2_3_7 = new Stein(5, 2, 1, 2, 3, 2, 4, 2, 6, 3, 2, 3, 7);
-            Stein S20_1_9_1_12_2_2_2_4_2_5_2_6 = new Stein(5, 1, 9, 1, 12, 2, 2, 2, 4, 2, 5, 2, 6);
-            Stein S20_2_3_2_6_3_2_3_4_3_5_3_6 = new Stein(5, 2, 3, 2, 6, 3, 2, 3, 4, 3, 5, 3, 6);
-            Stein S21_1_9_2_2_2_7_2_8_2_10_2_11 = new Stein(5, 1, 9, 2, 2, 2, 7, 2, 8, 2, 10, 2, 11);
-            Stein S21_2_3_3_2_3_7_3_8_3_10_3_11 = new Stein(5, 2, 3, 3, 2, 3, 7, 3, 8, 3, 10, 3, 11);
-            Stein S22_1_3_1_4_1_5_1_6_2_1_2_4 = new Stein(5, 1, 3, 1, 4, 1, 5, 1, 6, 2, 1, 2, 4);
-            Stein S22_2_3_2_4_2_5_2_6_3_7_3_10 = new Stein(5, 2, 3, 2, 4, 2, 5, 2, 6, 3, 7, 3, 10);
-            Stein S23_1_9_2_2_2_3_2_5_2_6_2_7 = new Stein(5, 1, 9, 2, 2, 2, 3, 2, 5, 2, 6, 2, 7);
-            Stein S23_2_3_3_2_3_3_3_5_3_6_3_7 = new Stein(5, 2, 3, 3, 2, 3, 3, 3, 5, 3, 6, 3, 7);
-            Stein S24_1_2_1_4_1_5_1_6_1_7_1_10 = new Stein(5, 1, 2, 1, 4, 1, 5, 1, 6, 1, 7, 1, 10);
-            Stein S24_2_2_2_4_2_5_2_6_2_7_2_10 = new Stein(5, 2, 2, 2, 4, 2, 5, 2, 6, 2, 7, 2, 10);
-            Stein S25_1_9_2_2_2_7_2_9_2_10_2_12 = new Stein(5, 1, 9, 2, 2, 2, 7, 2, 9, 2, 10, 2, 12);
-            Stein S25_2_3_3_2_3_7_3_9_3_10_3_12 = new Stein(5, 2, 3, 3, 2, 3, 7, 3, 9, 3, 10, 3, 12);
-            Stein S26_1_9_1_10_1_11_1_12_2_2_2_5 = new Stein(5, 1, 9, 1, 10, 1, 11, 1, 12, 2, 2, 2, 5);
-            Stein S26_2_3_2_4_2_5_2_6_3_2_3_5 = new Stein(5, 2, 3, 2, 4, 2, 5, 2, 6, 3, 2, 3, 5);
-            Stein S27_1_9_2_1_2_2_2_4_2_5_2_7 = new Stein(5, 1, 9, 2, 1, 2, 2, 2, 4, 2, 5, 2, 7);
-            Stein S27_2_3_3_1_3_2_3_4_3_5_3_7 = new Stein(5, 2, 3, 3, 1, 3, 2, 3, 4, 3, 5, 3, 7);
-            Stein S28_1_3_1_6_2_1_2_4_2_5_2_6 = new Stein(5, 1, 3, 1, 6, 2, 1, 2, 4, 2, 5, 2, 6);
-            Stein S28_2_3_2_6_3_7_3_10_3_11_3_12 = new Stein(5, 2, 3, 2, 6, 3, 7, 3, 10, 3, 11, 3, 12);
-            Stein S29_1_8_1_9_1_11_1_12_2_2_2_7 = new Stein(5, 1, 8, 1, 9, 1, 11, 1, 12, 2, 2, 2, 7);
-            Stein S29_2_2_2_3_2_5_2_6_3_2_3_7 = new Stein(5, 2, 2, 2, 3, 2, 5, 2, 6, 3, 2, 3, 7);
-            Stein S30_1_2_1_5_1_6_1_7_1_10_1_12 = new Stein(6, 1, 2, 1, 5, 1, 6, 1, 7, 1, 10, 1, 12);
-            Stein S30_2_2_2_5_2_6_2_7_2_10_2_12 = new Stein(6, 2, 2, 2, 5, 2, 6, 2, 7, 2, 10, 2, 12);
-            Stein S31_1_2_1_7_1_9_1_10_1_12_2_2 = new Stein(6, 1, 2, 1, 7, 1, 9, 1, 10, 1, 12, 2, 2);
-            Stein S31_2_2_2_7_2_9_2_10_2_12_3_8 = new Stein(6, 2, 2, 2, 7, 2, 9, 2, 10, 2, 12, 3, 8);
-            Stein S32_1_9_1_10_1_12_2_2_2_4_2_5 = new Stein(6, 1, 9, 1, 10, 1, 12, 2, 2, 2, 4, 2, 5);
-            Stein S32_2_3_2_4_2_6_3_2_3_4_3_5 = new Stein(6, 2, 3, 2, 4, 2, 6, 3, 2, 3, 4, 3, 5);
-            Stein S33_1_3_1_9_2_1_2_2_2_4_2_5 = new Stein(6, 1, 3, 1, 9, 2, 1, 2, 2, 2, 4, 2, 5);
-            Stein S33_2_3_2_9_3_7_3_8_3_10_3_11 = new Stein(6, 2, 3, 2, 9, 3, 7, 3, 8, 3, 10, 3, 11);
-            Stein S34_1_3_1_5_1_6_2_1_2_4_2_5 = new Stein(6, 1, 3, 1, 5, 1, 6, 2, 1, 2, 4, 2, 5);
-            Stein S34_2_3_2_5_2_6_3_7_3_10_3_11 = new Stein(6, 2, 3, 2, 5, 2, 6, 3, 7, 3, 10, 3, 11);
-            Stein S35_1_2_1_3_1_5_1_6_1_7_2_1 = new Stein(6, 1, 2, 1, 3, 1, 5, 1, 6, 1, 7, 2, 1);
-            Stein S35_2_2_2_3_2_5_2_6_2_7_3_7 = new Stein(6, 2, 2, 2, 3, 2, 5, 2, 6, 2, 7, 3, 7);
-            Stein S36_1_1_1_3_1_4_1_5_1_6_2_1 = new Stein(7, 1, 1, 1, 3, 1, 4, 1, 5, 1, 6, 2, 1);
-            Stein S36_2_1_2_3_2_4_2_5_2_6_3_7 = new Stein(7, 2, 1, 2, 3, 2, 4, 2, 5, 2, 6, 3, 7);
-            Stein S37_1_9_1_12_2_2_2_5_2_6_2_7 = new Stein(7, 1, 9, 1, 12, 2, 2, 2, 5, 2, 6, 2, 7);
-            Stein S37_2_3_2_6_3_2_3_5_3_6_3_7 = new Stein(7, 2, 3, 2, 6, 3, 2, 3, 5, 3, 6, 3, 7);
-            Stein S38_1_2_1_7_1_8_1_10_1_11_1_12 = new Stein(7, 1, 2, 1, 7, 1, 8, 1, 10, 1, 11, 1, 12);
-            Stein S38_2_2_2_7_2_8_2_10_2_11_2_12 = new Stein(7, 2, 2, 2, 7, 2, 8, 2, 10, 2, 11, 2, 12);
-            Stein S39_1_9_1_10_1_12_2_2_2_7_2_10 = new Stein(7, 1, 9, 1, 10, 1, 12, 2, 2, 2, 7, 2, 10);
-            Stein S39_2_3_2_4_2_6_3_2_3_7_3_10 = new Stein(7, 2, 3, 2, 4, 2, 6, 3, 2, 3, 7, 3, 10);
-            Stein S40_1_9_2_2_2_3_2_4_2_5_2_6 = new Stein(7, 1, 9, 2, 2, 2, 3, 2, 4, 2, 5, 2, 6);
-            Stein S40_2_3_3_2_3_3_3_4_3_5_3_6 = new Stein(7, 2, 3, 3, 2, 3, 3, 3, 4, 3, 5, 3, 6);
-            Stein S41_1_9_2_2_2_5_2_7_2_10_2_11 = new Stein(7, 1, 9, 2, 2, 2, 5, 2, 7, 2, 10, 2, 11);
-            Stein S41_2_3_3_2_3_5_3_7_3_10_3_11 = new Stein(7, 2, 3, 3, 2, 3, 5, 3, 7, 3, 10, 3, 11);
-            Stein S42_1_8_1_9_1_10_1_11_1_12_2_2 = new Stein(7, 1, 8, 1, 9, 1, 10, 1, 11, 1, 12, 2, 2);
-            Stein S42_2_2_2_3_2_4_2_5_2_6_3_2 = new Stein(7, 2, 2, 2, 3, 2, 4, 2, 5, 2, 6, 3, 2);
-            Stein S43_1_9_2_2_2_4_2_5_2_7_2_10 = new Stein(7, 1, 9, 2, 2, 2, 4, 2, 5, 2, 7, 2, 10);
-            Stein S43_2_3_3_2_3_4_3_5_3_7_3_10 = new Stein(7, 2, 3, 3, 2, 3, 4, 3, 5, 3, 7, 3, 10);
-            Stein S44_1_3_2_1_2_3_2_4_2_5_2_6 = new Stein(7, 1, 3, 2, 1, 2, 3, 2, 4, 2, 5, 2, 6);
-            Stein S44_2_3_3_7_3_9_3_10_3_11_3_12 = new Stein(7, 2, 3, 3, 7, 3, 9, 3, 10, 3, 11, 3, 12);
-            Stein S45_1_9_1_11_1_12_2_2_2_5_2_7 = new Stein(7, 1, 9, 1, 11, 1, 12, 2, 2, 2, 5, 2, 7);
-            Stein S45_2_3_2_5_2_6_3_2_3_5_3_7 = new Stein(7, 2, 3, 2, 5, 2, 6, 3, 2, 3, 5, 3, 7);
-            Stein S46_1_1_1_2_1_4_1_5_1_6_1_7 = new Stein(7, 1, 1, 1, 2, 1, 4, 1, 5, 1, 6, 1, 7);
-            Stein S46_2_1_2_2_2_4_2_5_2_6_2_7 = new Stein(7, 2, 1, 2, 2, 2, 4, 2, 5, 2, 6, 2, 7);
-            Stein S47_1_9_1_12_2_2_2_7_2_10_2_12 = new Stein(7, 1, 9, 1, 12, 2, 2, 2, 7, 2, 10, 2, 12);
-            Stein S47_2_3_2_6_3_2_3_7_3_10_3_12 = new Stein(7, 2, 3, 2, 6, 3, 2, 3, 7, 3, 10, 3, 12);
-            Stein S48_1_2_1_3_1_4_1_5_1_6_2_1 = new Stein(8, 1, 2, 1, 3, 1, 4, 1, 5, 1, 6, 2, 1);
-            Stein S48_2_2_2_3_2_4_2_5_2_6_3_7 = new Stein(8, 2, 2, 2, 3, 2, 4, 2, 5, 2, 6, 3, 7);
-            Stein S49_1_9_2_2_2_5_2_6_2_7_2_10 = new Stein(8, 1, 9, 2, 2, 2, 5, 2, 6, 2, 7, 2, 10);
-            Stein S49_2_3_3_2_3_5_3_6_3_7_3_10 = new Stein(8, 2, 3, 3, 2, 3, 5, 3, 6, 3, 7, 3, 10);
-            Stein S50_1_2_1_7_1_9_1_10_1_11_1_12 = new Stein(8, 1, 2, 1, 7, 1, 9, 1, 10, 1, 11, 1, 12);
-            Stein S50_2_2_2_7_2_9_2_10_2_11_2_12 = new Stein(8, 2, 2, 2, 7, 2, 9, 2, 10, 2, 11, 2, 12);
-            Stein S51_1_9_1_10_1_12_2_2_2_5_2_7 = new Stein(8, 1, 9, 1, 10, 1, 12, 2, 2, 2, 5, 2, 7);
-            Stein S51_2_3_2_4_2_6_3_2_3_5_3_7 = new Stein(8, 2, 3, 2, 4, 2, 6, 3, 2, 3, 5, 3, 7);
-            Stein S52_1_9_2_1_2_2_2_4_2_5_2_6 = new Stein(8, 1, 9, 2, 1, 2, 2, 2, 4, 2, 5, 2, 6);
-            Stein S52_2_3_3_1_3_2_3_4_3_5_3_6 = new Stein(8, 2, 3, 3, 1, 3, 2, 3, 4, 3, 5, 3, 6);
-            Stein S53_1_9_1_12_2_2_2_7_2_10_2_11 = new Stein(8, 1, 9, 1, 12, 2, 2, 2, 7, 2, 10, 2, 11);
-            Stein S53_2_3_2_6_3_2_3_7_3_10_3_11 = new Stein(8, 2, 3, 2, 6, 3, 2, 3, 7, 3, 10, 3, 11);
-            Stein S54_1_7_1_9_1_10_1_11_1_12_2_2 = new Stein(8, 1, 7, 1, 9, 1, 10, 1, 11, 1, 12, 2, 2);
-            Stein S54_2_1_2_3_2_4_2_5_2_6_3_2 = new Stein(8, 2, 1, 2, 3, 2, 4, 2, 5, 2, 6, 3, 2);
-            Stein S55_1_9_1_12_2_2_2_4_2_5_2_7 = new Stein(8, 1, 9, 1, 12, 2, 2, 2, 4, 2, 5, 2, 7);
-            Stein S55_2_3_2_6_3_2_3_4_3_5_3_7 = new Stein(8, 2, 3, 2, 6, 3, 2, 3, 4, 3, 5, 3, 7);
-            Stein S56_1_3_2_1_2_2_2_4_2_5_2_6 = new Stein(8, 1, 3, 2, 1, 2, 2, 2, 4, 2, 5, 2, 6);
-            Stein S56_2_3_3_7_3_8_3_10_3_11_3_12 = new Stein(8, 2, 3, 3, 7, 3, 8, 3, 10, 3, 11, 3, 12);
-            Stein S57_1_9_1_11_1_12_2_2_2_7_2_10 = new Stein(8, 1, 9, 1, 11, 1, 12, 2, 2, 2, 7, 2, 10);
-            Stein S57_2_3_2_5_2_6_3_2_3_7_3_10 = new Stein(8, 2, 3, 2, 5, 2, 6, 3, 2, 3, 7, 3, 10);
-            Stein S58_1_2_1_3_1_4_1_5_1_6_1_7 = new Stein(8, 1, 2, 1, 3, 1, 4, 1, 5, 1, 6, 1, 7);
-            Stein S58_2_2_2_3_2_4_2_5_2_6_2_7 = new Stein(8, 2, 2, 2, 3, 2, 4, 2, 5, 2, 6, 2, 7);
-            Stein S59_1_9_2_2_2_5_2_7_2_10_2_12 = new Stein(8, 1, 9, 2, 2, 2, 5, 2, 7, 2, 10, 2, 12);
-            Stein S59_2_3_3_2_3_5_3_7_3_10_3_12 = new Stein(8, 2, 3, 3, 2, 3, 5, 3, 7, 3, 10, 3, 12);
-            Stein S60_1_2_1_4_1_5_1_7_1_10_1_11 = new Stein(9, 1, 2, 1, 4, 1, 5, 1, 7, 1, 10, 1, 11);
-            Stein S60_2_2_2_4_2_5_2_7_2_10_2_11 = new Stein(9, 2, 2, 2, 4, 2, 5, 2, 7, 2, 10, 2, 11);
-            Stein S61_1_3_2_1_2_3_2_4_2_6_3_7 = new Stein(9, 1, 3, 2, 1, 2, 3, 2, 4, 2, 6, 3, 7);
-            Stein S61_2_3_3_7_3_9_3_10_3_12_4_7 = new Stein(9, 2, 3, 3, 7, 3, 9, 3, 10, 3, 12, 4, 7);
-            Stein S62_1_9_1_11_1_12_2_2_2_5_2_6 = new Stein(9, 1, 9, 1, 11, 1, 12, 2, 2, 2, 5, 2, 6);
-            Stein S62_2_3_2_5_2_6_3_2_3_5_3_6 = new Stein(9, 2, 3, 2, 5, 2, 6, 3, 2, 3, 5, 3, 6);
-            Stein S63_1_2_1_7_1_8_1_10_1_11_1_13 = new Stein(9, 1, 2, 1, 7, 1, 8, 1, 10, 1, 11, 1, 13);
-            Stein S63_2_2_2_7_2_8_2_10_2_11_2_13 = new Stein(9, 2, 2, 2, 7, 2, 8, 2, 10, 2, 11, 2, 13);
-            Stein S64_1_3_1_4_1_6_2_1_2_4_2_6 = new Stein(9, 1, 3, 1, 4, 1, 6, 2, 1, 2, 4, 2, 6);
-            Stein S64_2_3_2_4_2_6_3_7_3_10_3_12 = new Stein(9, 2, 3, 2, 4, 2, 6, 3, 7, 3, 10, 3, 12);
-            Stein S65_1_9_2_2_2_3_2_5_2_6_3_2 = new Stein(9, 1, 9, 2, 2, 2, 3, 2, 5, 2, 6, 3, 2);
-            Stein S65_2_9_3_8_3_9_3_11_3_12_4_2 = new Stein(9, 2, 9, 3, 8, 3, 9, 3, 11, 3, 12, 4, 2);
-            Stein S66_1_3_2_1_2_3_2_4_2_6_3_2 = new Stein(10, 1, 3, 2, 1, 2, 3, 2, 4, 2, 6, 3, 2);
-            Stein S66_2_3_3_7_3_9_3_10_3_12_4_2 = new Stein(10, 2, 3, 3, 7, 3, 9, 3, 10, 3, 12, 4, 2);
-            Stein S67_1_9_1_11_1_12_2_2_2_4_2_5 = new Stein(10, 1, 9, 1, 11, 1, 12, 2, 2, 2, 4, 2, 5);
-            Stein S67_2_3_2_5_2_6_3_2_3_4_3_5 = new Stein(10, 2, 3, 2, 5, 2, 6, 3, 2, 3, 4, 3, 5);
-            Stein S68_1_3_2_1_2_2_2_4_2_5_2_7 = new Stein(10, 1, 3, 2, 1, 2, 2, 2, 4, 2, 5, 2, 7);
-            Stein S68_2_3_3_7_3_8_3_10_3_11_3_13 = new Stein(10, 2, 3, 3, 7, 3, 8, 3, 10, 3, 11, 3, 13);
-            Stein S69_1_3_1_5_1_6_2_1_2_4_2_6 = new Stein(10, 1, 3, 1, 5, 1, 6, 2, 1, 2, 4, 2, 6);
-            Stein S69_2_3_2_5_2_6_3_7_3_10_3_12 = new Stein(10, 2, 3, 2, 5, 2, 6, 3, 7, 3, 10, 3, 12);
-            Stein S70_1_8_1_9_1_11_1_12_1_13_2_2 = new Stein(10, 1, 8, 1, 9, 1, 11, 1, 12, 1, 13, 2, 2);
-            Stein S70_2_2_2_3_2_5_2_6_2_7_3_2 = new Stein(10, 2, 2, 2, 3, 2, 5, 2, 6, 2, 7, 3, 2);
-            Stein S71_1_2_1_4_1_5_1_7_1_10_1_12 = new Stein(10, 1, 2, 1, 4, 1, 5, 1, 7, 1, 10, 1, 12);
-            Stein S71_2_2_2_4_2_5_2_7_2_10_2_12 = new Stein(10, 2, 2, 2, 4, 2, 5, 2, 7, 2, 10, 2, 12);
-            Stein S72_1_9_2_2_2_3_2_5_2_6_3_7 = new Stein(10, 1, 9, 2, 2, 2, 3, 2, 5, 2, 6, 3, 7);
-            Stein S72_2_3_3_2_3_3_3_5_3_6_4_1 = new Stein(10, 2, 3, 3, 2, 3, 3, 3, 5, 3, 6, 4, 1);
-            Stein S73_1_2_1_5_1_6_1_7_1_10_1_11 = new Stein(10, 1, 2, 1, 5, 1, 6, 1, 7, 1, 10, 1, 11);
-            Stein S73_2_2_2_5_2_6_2_7_2_10_2_11 = new Stein(10, 2, 2, 2, 5, 2, 6, 2, 7, 2, 10, 2, 11);
-            Stein S74_1_2_1_7_1_9_1_10_1_12_2_7 = new Stein(10, 1, 2, 1, 7, 1, 9, 1, 10, 1, 12, 2, 7);
-            Stein S74_2_2_2_7_2_9_2_10_2_12_3_13 = new Stein(10, 2, 2, 2, 7, 2, 9, 2, 10, 2, 12, 3, 13);
-            Stein S75_1_9_1_10_1_12_2_2_2_5_2_6 = new Stein(10, 1, 9, 1, 10, 1, 12, 2, 2, 2, 5, 2, 6);
-            Stein S75_2_3_2_4_2_6_3_2_3_5_3_6 = new Stein(10, 2, 3, 2, 4, 2, 6, 3, 2, 3, 5, 3, 6);
-            Stein S76_1_15_2_2_2_7_2_8_2_10_2_11 = new Stein(10, 1, 15, 2, 2, 2, 7, 2, 8, 2, 10, 2, 11);
-            Stein S76_2_9_3_2_3_7_3_8_3_10_3_11 = new Stein(10, 2, 9, 3, 2, 3, 7, 3, 8, 3, 10, 3, 11);
-            Stein S77_1_3_1_4_1_6_2_1_2_4_2_5 = new Stein(10, 1, 3, 1, 4, 1, 6, 2, 1, 2, 4, 2, 5);
-            Stein S77_2_3_2_4_2_6_3_7_3_10_3_11 = new Stein(10, 2, 3, 2, 4, 2, 6, 3, 7, 3, 10, 3, 11);
-
-            // Order in this array only affects the order of rows in the matrix. It changes which
-            // solution is found first, not the set of solutions.
-            Stein[] Steine = { S77_2_3_2_4_2_6_3_7_3_10_3_11, S77_1_3_1_4_1_6_2_1_2_4_2_5, S76_2_9_3_2_3_7_3_8_3_10_3_11, S76_1_15_2_2_2_7_2_8_2_10_2_11, S75_2_3_2_4_2_6_3_2_3_5_3_6, S75_1_9_1_10_1_12_2_2_2_5_2_6, S74_2_2_2_7_2_9_2_10_2_12_3_13, S74_1_2_1_7_1_9_1_10_1_12_2_7, S73_2_2_2_5_2_6_2_7_2_10_2_11, S73_1_2_1_5_1_6_1_7_1_10_1_11, S72_2_3_3_2_3_3_3_5_3_6_4_1, S72_1_9_2_2_2_3_2_5_2_6_3_7, S71_2_2_2_4_2_5_2_7_2_10_2_12, S71_1_2_1_4_1_5_1_7_1_10_1_12, S70_2_2_2_3_2_5_2_6_2_7_3_2, S70_1_8_1_9_1_11_1_12_1_13_2_2, S69_2_3_2_5_2_6_3_7_3_10_3_12, S69_1_3_1_5_1_6_2_1_2_4_2_6, S68_2_3_3_7_3_8_3_10_3_11_3_13, S68_1_3_2_1_2_2_2_4_2_5_2_7, S67_2_3_2_5_2_6_3_2_3_4_3_5, S67_1_9_1_11_1_12_2_2_2_4_2_5, S66_2_3_3_7_3_9_3_10_3_12_4_2, S66_1_3_2_1_2_3_2_4_2_6_3_2, S65_2_9_3_8_3_9_3_11_3_12_4_2, S65_1_9_2_2_2_3_2_5_2_6_3_2, S64_2_3_2_4_2_6_3_7_3_10_3_12, S64_1_3_1_4_1_6_2_1_2_4_2_6, S63_2_2_2_7_2_8_2_10_2_11_2_13, S63_1_2_1_7_1_8_1_10_1_11_1_13, S62_2_3_2_5_2_6_3_2_3_5_3_6, S62_1_9_1_11_1_12_2_2_2_5_2_6, S61_2_3_3_7_3_9_3_10_3_12_4_7, S61_1_3_2_1_2_3_2_4_2_6_3_7, S60_2_2_2_4_2_5_2_7_2_10_2_11, S60_1_2_1_4_1_5_1_7_1_10_1_11, S59_2_3_3_2_3_5_3_7_3_10_3_12, S59_1_9_2_2_2_5_2_7_2_10_2_12, S58_2_2_2_3_2_4_2_5_2_6_2_7, S58_1_2_1_3_1_4_1_5_1_6_1_7, S57_2_3_2_5_2_6_3_2_3_7_3_10, S57_1_9_1_11_1_12_2_2_2_7_2_10, S56_2_3_3_7_3_8_3_10_3_11_3_12, S56_1_3_2_1_2_2_2_4_2_5_2_6, S55_2_3_2_6_3_2_3_4_3_5_3_7, S55_1_9_1_12_2_2_2_4_2_5_2_7, S54_2_1_2_3_2_4_2_5_2_6_3_2, S54_1_7_1_9_1_10_1_11_1_12_2_2, S53_2_3_2_6_3_2_3_7_3_10_3_11, S53_1_9_1_12_2_2_2_7_2_10_2_11, S52_2_3_3_1_3_2_3_4_3_5_3_6, S52_1_9_2_1_2_2_2_4_2_5_2_6, S51_2_3_2_4_2_6_3_2_3_5_3_7, S51_1_9_1_10_1_12_2_2_2_5_2_7, S50_2_2_2_7_2_9_2_10_2_11_2_12, S50_1_2_1_7_1_9_1_10_1_11_1_12, S49_2_3_3_2_3_5_3_6_3_7_3_10, S49_1_9_2_2_2_5_2_6_2_7_2_10, S48_2_2_2_3_2_4_2_5_2_6_3_7, S48_1_2_1_3_1_4_1_5_1_6_2_1, S47_2_3_2_6_3_2_3_7_3_10_3_12, S47_1_9_1_12_2_2_2_7_2_10_2_12, S46_2_1_2_2_2_4_2_5_2_6_2_7, S46_1_1_1_2_1_4_1_5_1_6_1_7, S45_2_3_2_5_2_6_3_2_3_5_3_7, S45_1_9_1_11_1_12_2_2_2_5_2_7, S44_2_3_3_7_3_9_3_10_3_11_3_12, S44_1_3_2_1_2_3_2_4_2_5_2_6, S43_2_3_3_2_3_4_3_5_3_7_3_10, S43_1_9_2_2_2_4_2_5_2_7_2_10, S42_2_2_2_3_2_4_2_5_2_6_3_2, S42_1_8_1_9_1_10_1_11_1_12_2_2, S41_2_3_3_2_3_5_3_7_3_10_3_11, S41_1_9_2_2_2_5_2_7_2_10_2_11, S40_2_3_3_2_3_3_3_4_3_5_3_6, S40_1_9_2_2_2_3_2_4_2_5_2_6, S39_2_3_2_4_2_6_3_2_3_7_3_10, S39_1_9_1_10_1_12_2_2_2_7_2_10, S38_2_2_2_7_2_8_2_10_2_11_2_12, S38_1_2_1_7_1_8_1_10_1_11_1_12, S37_2_3_2_6_3_2_3_5_3_6_3_7, S37_1_9_1_12_2_2_2_5_2_6_2_7, S36_2_1_2_3_2_4_2_5_2_6_3_7, S36_1_1_1_3_1_4_1_5_1_6_2_1, S35_2_2_2_3_2_5_2_6_2_7_3_7, S35_1_2_1_3_1_5_1_6_1_7_2_1, S34_2_3_2_5_2_6_3_7_3_10_3_11, S34_1_3_1_5_1_6_2_1_2_4_2_5, S33_2_3_2_9_3_7_3_8_3_10_3_11, S33_1_3_1_9_2_1_2_2_2_4_2_5, S32_2_3_2_4_2_6_3_2_3_4_3_5, S32_1_9_1_10_1_12_2_2_2_4_2_5, S31_2_2_2_7_2_9_2_10_2_12_3_8, S31_1_2_1_7_1_9_1_10_1_12_2_2, S30_2_2_2_5_2_6_2_7_2_10_2_12, S30_1_2_1_5_1_6_1_7_1_10_1_12, S29_2_2_2_3_2_5_2_6_3_2_3_7, S29_1_8_1_9_1_11_1_12_2_2_2_7, S28_2_3_2_6_3_7_3_10_3_11_3_12, S28_1_3_1_6_2_1_2_4_2_5_2_6, S27_2_3_3_1_3_2_3_4_3_5_3_7, S27_1_9_2_1_2_2_2_4_2_5_2_7, S26_2_3_2_4_2_5_2_6_3_2_3_5, S26_1_9_1_10_1_11_1_12_2_2_2_5, S25_2_3_3_2_3_7_3_9_3_10_3_12, S25_1_9_2_2_2_7_2_9_2_10_2_12, S24_2_2_2_4_2_5_2_6_2_7_2_10, S24_1_2_1_4_1_5_1_6_1_7_1_10, S23_2_3_3_2_3_3_3_5_3_6_3_7, S23_1_9_2_2_2_3_2_5_2_6_2_7, S22_2_3_2_4_2_5_2_6_3_7_3_10, S22_1_3_1_4_1_5_1_6_2_1_2_4, S21_2_3_3_2_3_7_3_8_3_10_3_11, S21_1_9_2_2_2_7_2_8_2_10_2_11, S20_2_3_2_6_3_2_3_4_3_5_3_6, S20_1_9_1_12_2_2_2_4_2_5_2_6, S19_2_1_2_3_2_4_2_6_3_2_3_7, S19_1_7_1_9_1_10_1_12_2_2_2_7, S18_2_2_2_5_2_7_2_10_2_11_2_12, S18_1_2_1_5_1_7_1_10_1_11_1_12, S17_2_3_3_2_3_7_3_10_3_11_3_12, S17_1_9_2_2_2_7_2_10_2_11_2_12, S16_2_3_3_2_3_7_3_4_3_5_3_6, S16_1_9_2_2_2_7_2_4_2_5_2_6, S15_2_3_2_4_2_5_2_6_3_2_3_7, S15_1_9_1_10_1_11_1_12_2_2_2_7, S14_2_3_2_6_3_7_3_10_3_9_3_12, S14_1_3_1_6_2_1_2_4_2_3_2_6, S13_2_1_2_4_2_2_2_5_2_7_2_10, S13_1_1_1_4_1_2_1_5_1_7_1_10, S12_2_2_2_5_2_3_2_6_3_2_3_5, S12_1_8_1_11_1_9_1_12_2_2_2_5, S11_2_2_2_5_2_7_2_10_2_8_2_11, S11_1_2_1_5_1_7_1_10_1_8_1_11, S10_2_3_2_6_3_2_3_5_3_3_3_6, S10_1_9_1_12_2_2_2_5_2_3_2_6, S9_2_3_2_4_2_6_3_2_3_5_3_7, S9_1_3_1_4_1_6_2_1_2_4_2_5, S8_2_2_2_5_2_3_2_6_2_7_2_10, S8_1_2_1_5_1_3_1_6_1_7_1_10, S7_2_2_2_5_2_3_2_6_3_7_3_10, S7_1_2_1_5_1_3_1_6_2_1_2_4, S6_2_3_2_6_3_7_3_10_3_8_3_11, S6_1_3_1_6_2_1_2_4_2_2_2_5_6, S5_2_3_2_6_3_1_3_4_3_2_3_5, S5_1_9_1_12_2_1_2_4_2_2_2_5, S4_2_1_2_4_2_3_2_6_3_2_3_5_2, S4_1_7_1_10_1_12_1_9_2_2_2_5_3, S3_2_2_2_5_2_7_2_10_2_9_2_12_2, S3_1_2_1_5_1_7_1_10_1_9_1_12_2, S2_2_3_2_6_3_2_3_5_3_7_3_10_3, S2_1_9_1_12_2_2_2_5_2_7_2_10_2, S1_2_2_2_3_2_4_2_5_2_6_2_1_2, S1_1_1_1_2_1_3_1_4_1_5_1_6_1 };
-
-            AnzahlZeilen = 0;
-            // Fixed capacity of 50000 rows and 42 columns. A fresh zeroed matrix is needed for
-            // each mask, because rows are only ever set to 1 and never cleared.
-            Matrix = new int[50000, 42];
-            // Room for up to 1000 orientation copies across the six selected pieces.
-            Stein[] StueckeInMatrix = new Stein[1000];
-            int zaehlerSteineInMatrix = 0;
-
-            // Character k of the mask selects piece Id k+1. Each selected piece adds all of its
-            // orientations.
-            if (Convert.ToInt32(bin[binzaehler][0].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 1)
-                    {
-                        // copy() is needed because move() further down changes the Stein it is
-                        // called on. Moving the shared template would shift the starting point for
-                        // later masks.
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-            if (Convert.ToInt32(bin[binzaehler][1].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 2)
-                    {
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-            if (Convert.ToInt32(bin[binzaehler][2].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 3)
-                    {
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-            if (Convert.ToInt32(bin[binzaehler][3].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 4)
-                    {
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-            if (Convert.ToInt32(bin[binzaehler][4].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 5)
-                    {
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-            if (Convert.ToInt32(bin[binzaehler][5].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 6)
-                    {
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-            if (Convert.ToInt32(bin[binzaehler][6].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 7)
-                    {
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-            if (Convert.ToInt32(bin[binzaehler][7].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 8)
-                    {
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-            if (Convert.ToInt32(bin[binzaehler][8].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 9)
-                    {
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-            if (Convert.ToInt32(bin[binzaehler][9].ToString()) == 1)
-            {
-                for (int i = 0; i < Steine.Length; i++)
-                {
-                    if (Steine[i].Id == 10)
-                    {
-                        StueckeInMatrix[zaehlerSteineInMatrix] = Steine[i].copy();
-                        zaehlerSteineInMatrix++;
-                    }
-                }
-            }
-
-            for (int i = 0; i < zaehlerSteineInMatrix; i++)
-            {
-                // The loop variable j is not read. The loop just calls move() once per board
-                // button, so each orientation is tried at Buttonanzahl successive positions.
-                for (int j = 1; j <= Welt.Buttonanzahl; j++)
-                {
-                    // A placement becomes a row only if all six cells are on the board and inside
-                    // the marked figure. Only then does ButtonnummernReverse give a meaningful
-                    // dense index.
-                    if (StueckeInMatrix[i].IstImSpielfeld() && SteinIstInFigur(StueckeInMatrix[i]))
-                    {
-                        // sortId[Id-1] is 1-based, so subtracting 1 puts the piece into columns
-                        // 0-5. For example, with mask "0000111111", if sortId maps piece 5 to 1,
-                        // it lands in column 0.
-                        Matrix[AnzahlZeilen, sortId[StueckeInMatrix[i].Id-1]-1] = 1;
-                        // ButtonW values are 1-based board numbers. Subtract 1 to get the board
-                        // index, map it to the dense 0-35 cell number, then add 6 to skip the
-                        // piece columns.
-                        Matrix[AnzahlZeilen, ButtonnummernReverse[StueckeInMatrix[i].ButtonW1 - 1]+6] = 1;
-                        Matrix[AnzahlZeilen, ButtonnummernReverse[StueckeInMatrix[i].ButtonW2 - 1]+6] = 1;
-                        Matrix[AnzahlZeilen, ButtonnummernReverse[StueckeInMatrix[i].ButtonW3 - 1]+6] = 1;
-                        Matrix[AnzahlZeilen, ButtonnummernReverse[StueckeInMatrix[i].ButtonW4 - 1]+6] = 1;
-                        Matrix[AnzahlZeilen, ButtonnummernReverse[StueckeInMatrix[i].ButtonW5 - 1]+6] = 1;
-                        Matrix[AnzahlZeilen, ButtonnummernReverse[StueckeInMatrix[i].ButtonW6 - 1]+6] = 1;
-                        AnzahlZeilen++;
-                    }
-                    // move() runs whether or not the placement was accepted, so the positions
-                    // tried do not depend on earlier results.
-                    StueckeInMatrix[i].move();
                 }
             }
         }

@@ -33,10 +33,10 @@ namespace Tetra
                 // The label is refreshed on every click. Nothing else in this handler updates its
                 // text.
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                // Green exactly when the count is a multiple of six from 12 to 60, the same as
-                // count % 6 == 0 && count >= 12 && count <= 60. For example, 18 and 60 turn green,
-                // while 6, 19 and 66 stay dark red.
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                // Green exactly when the count is a multiple of six from 12 to 90, the same as
+                // count % 6 == 0 && count >= 12 && count <= 90. For example, 18 and 90 turn green,
+                // while 6, 19 and 96 stay dark red.
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     // The label and the start button always share one color, so each branch sets
                     // both of them.
@@ -64,7 +64,7 @@ namespace Tetra
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
                 // Same test as in the set branch. Clearing a cell can also land on a green count,
                 // for example going from 13 down to 12.
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -94,7 +94,7 @@ namespace Tetra
                 // The green set is copied into every handler, and both branches of each one. A
                 // change to the allowed counts has to be made in all of them, or cells would
                 // disagree about when the count is valid.
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -113,7 +113,7 @@ namespace Tetra
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
                 // Runs after the decrement. Clearing the thirteenth cell brings the count to 12
                 // and turns both controls green.
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -136,13 +136,13 @@ namespace Tetra
             if (button543.BackColor == Color.White)
             {
                 button543.BackColor = Color.DimGray;
-                // Increment before the test. At 59 set cells, this click reaches 60, the largest
-                // green count. One more set cell gives 61, which is dark red.
+                // Increment before the test. At 89 set cells, this click reaches 90, the largest
+                // green count. One more set cell gives 91, which is dark red.
                 AnzahlGesetzterFelder++;
                 // button543 maps to index 542, following the number-minus-one rule.
                 Spielfeld[542] = true;
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -161,7 +161,7 @@ namespace Tetra
                 AnzahlGesetzterFelder--;
                 Spielfeld[542] = false;
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -190,7 +190,7 @@ namespace Tetra
                 // button544 maps to index 543. The clear branch below writes the same index.
                 Spielfeld[543] = true;
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -208,7 +208,7 @@ namespace Tetra
                 AnzahlGesetzterFelder--;
                 Spielfeld[543] = false;
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -236,7 +236,7 @@ namespace Tetra
                 // button545 maps to index 544.
                 Spielfeld[544] = true;
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -250,11 +250,11 @@ namespace Tetra
             else
             {
                 button545.BackColor = Color.White;
-                // At 61 set cells this gives 60, which is back in range and turns green.
+                // At 91 set cells this gives 90, which is back in range and turns green.
                 AnzahlGesetzterFelder--;
                 Spielfeld[544] = false;
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -281,7 +281,7 @@ namespace Tetra
                 // button546 maps to index 545.
                 Spielfeld[545] = true;
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -300,7 +300,7 @@ namespace Tetra
                 AnzahlGesetzterFelder--;
                 Spielfeld[545] = false;
                 this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
+                if (AnzahlGesetzterFelder == 90 || AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 78 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
                 {
                     this.lblGesetzteFelder.ForeColor = Color.Green;
                     this.btnStart.BackColor = Color.Green;
@@ -313,411 +313,5 @@ namespace Tetra
             }
         }
 
-        /// <summary>
-        /// Same toggle as button541_Click, for Spielfeld[546].
-        /// </summary>
-        private void button547_Click(object sender, EventArgs e)
-        {
-            clear2();
-
-            if (button547.BackColor == Color.White)
-            {
-                button547.BackColor = Color.DimGray;
-                // From 29 to 30 turns green. From 30 to 31 on another cell returns to dark red.
-                AnzahlGesetzterFelder++;
-                // button547 maps to index 546.
-                Spielfeld[546] = true;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-            else
-            {
-                button547.BackColor = Color.White;
-                AnzahlGesetzterFelder--;
-                Spielfeld[546] = false;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Same toggle as button541_Click, for Spielfeld[547].
-        /// </summary>
-        private void button548_Click(object sender, EventArgs e)
-        {
-            clear2();
-
-            if (button548.BackColor == Color.White)
-            {
-                button548.BackColor = Color.DimGray;
-                // The count must change before the label text and the test below. Otherwise they
-                // would show the count from before this click.
-                AnzahlGesetzterFelder++;
-                // button548 maps to index 547.
-                Spielfeld[547] = true;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-            else
-            {
-                button548.BackColor = Color.White;
-                AnzahlGesetzterFelder--;
-                Spielfeld[547] = false;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Same toggle as button541_Click, for Spielfeld[548].
-        /// </summary>
-        private void button549_Click(object sender, EventArgs e)
-        {
-            clear2();
-
-            if (button549.BackColor == Color.White)
-            {
-                button549.BackColor = Color.DimGray;
-                // Going from 47 to 48 turns green. A multiple of six from 12 to 60 is the only
-                // count that does.
-                AnzahlGesetzterFelder++;
-                // button549 maps to index 548.
-                Spielfeld[548] = true;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-            else
-            {
-                button549.BackColor = Color.White;
-                AnzahlGesetzterFelder--;
-                Spielfeld[548] = false;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Same toggle as button541_Click, for Spielfeld[549].
-        /// </summary>
-        private void button550_Click(object sender, EventArgs e)
-        {
-            clear2();
-
-            if (button550.BackColor == Color.White)
-            {
-                button550.BackColor = Color.DimGray;
-                AnzahlGesetzterFelder++;
-                // button550 maps to index 549.
-                Spielfeld[549] = true;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-            else
-            {
-                button550.BackColor = Color.White;
-                AnzahlGesetzterFelder--;
-                Spielfeld[549] = false;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Same toggle as button541_Click, for Spielfeld[550].
-        /// </summary>
-        private void button551_Click(object sender, EventArgs e)
-        {
-            clear2();
-
-            if (button551.BackColor == Color.White)
-            {
-                button551.BackColor = Color.DimGray;
-                // The label shows the raw count, even when it is outside 12 to 60.
-                AnzahlGesetzterFelder++;
-                // button551 maps to index 550.
-                Spielfeld[550] = true;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-            else
-            {
-                button551.BackColor = Color.White;
-                AnzahlGesetzterFelder--;
-                Spielfeld[550] = false;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Same toggle as button541_Click, for Spielfeld[551].
-        /// </summary>
-        private void button552_Click(object sender, EventArgs e)
-        {
-            clear2();
-
-            if (button552.BackColor == Color.White)
-            {
-                button552.BackColor = Color.DimGray;
-                // Going from 53 to 54 turns green.
-                AnzahlGesetzterFelder++;
-                // button552 maps to index 551.
-                Spielfeld[551] = true;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-            else
-            {
-                button552.BackColor = Color.White;
-                AnzahlGesetzterFelder--;
-                Spielfeld[551] = false;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Same toggle as button541_Click, for Spielfeld[552].
-        /// </summary>
-        private void button553_Click(object sender, EventArgs e)
-        {
-            clear2();
-
-            if (button553.BackColor == Color.White)
-            {
-                button553.BackColor = Color.DimGray;
-                // Going from 35 to 36 turns green.
-                AnzahlGesetzterFelder++;
-                // button553 maps to index 552.
-                Spielfeld[552] = true;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-            else
-            {
-                button553.BackColor = Color.White;
-                AnzahlGesetzterFelder--;
-                Spielfeld[552] = false;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Same toggle as button541_Click, for Spielfeld[553].
-        /// </summary>
-        private void button554_Click(object sender, EventArgs e)
-        {
-            clear2();
-
-            if (button554.BackColor == Color.White)
-            {
-                button554.BackColor = Color.DimGray;
-                // Going from 41 to 42 turns green.
-                AnzahlGesetzterFelder++;
-                // button554 maps to index 553.
-                Spielfeld[553] = true;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-            else
-            {
-                button554.BackColor = Color.White;
-                AnzahlGesetzterFelder--;
-                Spielfeld[553] = false;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Same toggle as button541_Click, for Spielfeld[554], the last index in this run of
-        /// handlers.
-        /// </summary>
-        private void button555_Click(object sender, EventArgs e)
-        {
-            clear2();
-
-            if (button555.BackColor == Color.White)
-            {
-                button555.BackColor = Color.DimGray;
-                // Going from 23 to 24 turns green.
-                AnzahlGesetzterFelder++;
-                // button555 maps to index 554.
-                Spielfeld[554] = true;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-            else
-            {
-                button555.BackColor = Color.White;
-                AnzahlGesetzterFelder--;
-                Spielfeld[554] = false;
-                this.lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
-                if (AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.Green;
-                    this.btnStart.BackColor = Color.Green;
-                }
-                else
-                {
-                    this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    this.btnStart.BackColor = Color.DarkRed;
-                }
-            }
-        }
     }
 }

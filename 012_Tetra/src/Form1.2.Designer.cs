@@ -8,12 +8,6 @@ namespace Tetra
     {
         //Variablendeklarierung
 
-        public int AnzahlGesetzterFelder;
-
-        public bool[] Spielfeld;
-
-        private Label lblGesetzteFelder;
-        private Button btnStart;
         private Button button326;
         private Button button327;
         private Button button328;

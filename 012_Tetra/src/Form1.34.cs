@@ -6,30 +6,30 @@ namespace Tetra
     {
         public void knotenErzeugen12()
         {
-            // Index 0 is the root; headers 1 to 85 belong to matrix columns 0 to 84, so matrix
+            // Index 0 is the root; headers 1 to 84 belong to matrix columns 0 to 83, so matrix
             // column j sits under Header[j + 1].
-            Header = new Node[5 + 9 * 9];
+            Header = new Node[4 + 9 * 9];
             // oben holds the current lowest node of each column so new nodes are appended below
             // it; entry j belongs to matrix column j.
-            Node[] oben = new Node[5 + 9 * 9 - 1];
+            Node[] oben = new Node[4 + 9 * 9 - 1];
             int anzahl = 0;
 
-            for (int i = 0; i < 5 + 9 * 9; i++)	//die Nodes für oben werden erstellt
+            for (int i = 0; i < 4 + 9 * 9; i++)	//die Nodes für oben werden erstellt
             {
                 Header[i] = new Node();
                 Header[i].col = i;
             }
 
-            Header[0].left = Header[5 + 9 * 9 - 1];							// verweist das erste Header-Element auf das letzte 
-            Header[5 + 9 * 9 - 1].right = Header[0];						// verweist das letzte Element auf das erste
+            Header[0].left = Header[4 + 9 * 9 - 1];							// verweist das erste Header-Element auf das letzte 
+            Header[4 + 9 * 9 - 1].right = Header[0];						// verweist das letzte Element auf das erste
 
-            for (int i = 0; i < 5 + 9 * 9 - 1; i++)
+            for (int i = 0; i < 4 + 9 * 9 - 1; i++)
             {
                 Header[i].right = Header[i + 1];
                 Header[i + 1].left = Header[i];							// verbinden der Header nach links und rechts
             }
 
-            for (int i = 0; i < 5 + 9 * 9 - 1; i++)						//Rückverbindung nach oben
+            for (int i = 0; i < 4 + 9 * 9 - 1; i++)						//Rückverbindung nach oben
             {
                 oben[i] = Header[i + 1];
             }
@@ -40,7 +40,7 @@ namespace Tetra
                 // A row may hold at most 13 ones. Every row needs at least one, otherwise
                 // linkrechts[anzahl - 1] falls outside the array.
                 Node[] linkrechts = new Node[13]; anzahl = 0;
-                for (int j = 0; j < 5 + 9 * 9 - 1; j++)					//Knoten werden (wo von der Matrix vorgegeben) gesetzt
+                for (int j = 0; j < 4 + 9 * 9 - 1; j++)					//Knoten werden (wo von der Matrix vorgegeben) gesetzt
                 {
                     if (Matrix[i, j] == 1)
                     {
@@ -146,9 +146,9 @@ namespace Tetra
                         s.Id = j + 1;
                     }
                 }
-                // Columns 12 to 84 are board cells; column 12 maps to Buttonnummern[0], stored
+                // Columns 12 to 83 are board cells; column 12 maps to Buttonnummern[0], stored
                 // one-based. A piece covers at most 6 cells, the size of vx.
-                for (int j = 12; j < 5 + 9 * 9 - 1; j++)//wo der stein ist
+                for (int j = 12; j < 4 + 9 * 9 - 1; j++)//wo der stein ist
                 {
                     if (Matrix[LoesungenNode[i].row, j] == 1)
                     {

@@ -620,4 +620,18 @@ namespace Tetra
 
         }
     }
+
+    /// <summary>
+    /// Application entry point.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
+        }
+    }
 }
