@@ -6,15 +6,6 @@ namespace Pentomino3D_DLX
 {
     public partial class FormMain
     {
-        // Spielfeld[x] = fields of the board, true where a pentomino field is set.
-        public bool[] Spielfeld;
-
-        // LoesenIstFertig until true, the user can't set the pentominos, LoesenIstFertig needs to be true to be able to set pentominos
-        public bool LoesenIstFertig;
-
-        // AnzahlGesetzterFelder during the game it shows how many pentomino. fields you already set on the board. (one pentomino has 5 pentomino. fields)
-        public int AnzahlGesetzterFelder;
-
         // Auf dieser Flaeche legt man die Steine hin, also muss hier geklickt werden.
         private Button button67;
         /// <summary>
@@ -34,12 +25,6 @@ namespace Pentomino3D_DLX
         private Button button77;
         private Button button78;
         private Button button79;
-
-        // Shows amount of set fields
-        private Label lbl_gesetzte_Felder;
-
-        // Button "Loesung" for Loesen 
-        private Button btnloesung;
 
 
         private void button67_Click(object sender, EventArgs e)                                                                // HIER AUF HOHES FELD KLICKEN                                  

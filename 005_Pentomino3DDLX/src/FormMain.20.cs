@@ -505,11 +505,11 @@ namespace Pentomino3D_DLX
             {
                 // ReadAllText keeps the trailing line break, and the length check below counts it.
                 string c = File.ReadAllText(FileDlg.FileName);
-                // SpeichernUnter writes the cells with WriteLine, which on Windows appends a
-                // two-character line break. A file it saved therefore has exactly
-                // Welt.Buttonanzahl + 2 characters. Any other length is rejected, including the
-                // same cells followed by only a line feed or by no line break.
-                if (c.Length == Welt.Buttonanzahl+2)
+                // SpeichernUnter writes the cells with WriteLine, which appends a two-character
+                // line break on Windows and a single line feed elsewhere. A file it saved
+                // therefore has Welt.Buttonanzahl + 2 or + 1 characters; any other length is
+                // rejected.
+                if (c.Length == Welt.Buttonanzahl+2 || c.Length == Welt.Buttonanzahl+1)
                 {
                     clear();
                     for (int j = 0; j < Welt.Buttonanzahl; j++)
@@ -624,9 +624,9 @@ namespace Pentomino3D_DLX
 
 		private void btnVor_Click(object sender, EventArgs e)
 		{
-			// The last valid index is AnzahlLoesungen - 1. With no solutions found, the button
-			// does nothing.
-			if (LoesenIstFertig && AngezeigteLoesung < AnzahlLoesungen-1 && AnzahlLoesungen != 0)
+			// The last valid index is AnzahlLoesungen - 1, and with fewer than 60 cells only the
+			// first 1000 solutions are stored. With no solutions found, the button does nothing.
+			if (LoesenIstFertig && AngezeigteLoesung < AnzahlLoesungen-1 && AnzahlLoesungen != 0 && (AnzahlGesetzterFelder == 60 || AngezeigteLoesung < 999))
 			{
 				AngezeigteLoesung++;
 				lblLoesungenGefunden.Text = "Lösung " + (AngezeigteLoesung + 1) + " von " + AnzahlLoesungen;

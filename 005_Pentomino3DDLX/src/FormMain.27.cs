@@ -23,15 +23,6 @@ namespace Pentomino3D_DLX
 
  
 
-        public bool[] Spielfeld;
-
-   
-
-        /// <summary>
-        /// Compact index (0 to 54) to button number on the board.
-        /// </summary>
-        public int[] Buttonnummern;
-
         /// <summary>
         /// Button number back to its compact index.
         /// </summary>

@@ -293,7 +293,7 @@ namespace Pentomino3D_DLX
                     4, 1, 1, 4, 2, 1);
 
 
-            Stein Stein4 = reId(Stein5);
+            int Stein4 = reId(Stein5);
 
 
         }
