@@ -1,4 +1,3 @@
-using System.Collections.Immutable;
 using System.ComponentModel.Design;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -87,10 +87,10 @@ namespace Kugelpyramide
             {
                 string text = System.IO.File.ReadAllText(openFileDialog.FileName);
 
-                // A valid file has Buttonanzahl cell flags, then 19 piece flags, then the
-                // two-character line break that WriteLine in SpeichernUnter adds. Only the length
+                // A valid file has Buttonanzahl cell flags, then 19 piece flags, then the line
+                // break that WriteLine in SpeichernUnter adds ("\r\n" or "\n"). Only the length
                 // is checked.
-                if (text.Length == Welt.Buttonanzahl + 19 + 2)
+                if (text.TrimEnd('\r', '\n').Length == Welt.Buttonanzahl + 19)
                 {
                     // The set-cell count below is only raised here, so it builds on the value
                     // clear() leaves.
@@ -854,8 +854,8 @@ namespace Kugelpyramide
         private void btnVor_Click(object sender, EventArgs e)
         {
 
-            // Stops at the last solution counted.
-            if (LoesenIstFertig && AngezeigteLoesung < AnzahlLoesungen - 1 && AnzahlLoesungen != 0) //wenn das Lösen fertig ist = weiss oder true
+            // Stops at the last solution stored; solve keeps only the first 1000.
+            if (LoesenIstFertig && AngezeigteLoesung < Math.Min(AnzahlLoesungen, 1000) - 1 && AnzahlLoesungen != 0) //wenn das Lösen fertig ist = weiss oder true
             {
                 AngezeigteLoesung++;
                 lblLoesungenGefunden.Text = "Lösung " + (AngezeigteLoesung + 1).ToString() + " von " + AnzahlLoesungen.ToString();
