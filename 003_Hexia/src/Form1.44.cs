@@ -85,8 +85,8 @@ namespace Hexia
             if (saveFileDialog2.ShowDialog() == System.Windows.Forms.DialogResult.OK && saveFileDialog2.Filter.Length > 0)
             {
                 StreamWriter file = File.CreateText(saveFileDialog2.FileName); //Datei speichern
-                // WriteLine adds the platform line break ("\r\n" on Windows), so the file holds
-                // 400 + 2 = 402 characters, which is exactly the length that Oeffnen demands.
+                // WriteLine adds the platform line break ("\r\n" on Windows, "\n" on Linux),
+                // which Oeffnen strips again before it checks the 400 characters.
                 file.WriteLine(buffer); //inhalt übergeben
                 file.Close();
             }
@@ -103,11 +103,9 @@ namespace Hexia
             openFileDialog1.Filter = "PZN Dateien|*.pzn"; //Bedingung Dateityp PZN
             if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string buffer = File.ReadAllText(openFileDialog1.FileName);
-                // Only the exact length is checked. A file ending in a single "\n" (401
-                // characters) or with no line break (400) is rejected, while any 402-character
-                // text is accepted.
-                if (buffer.Length == 402) //Überprüfung korrektes Dateiformat 402 Zeichen
+                // Die Zeilenenden ("\r\n" unter Windows, "\n" sonst) zählen nicht mit.
+                string buffer = File.ReadAllText(openFileDialog1.FileName).TrimEnd('\r', '\n');
+                if (buffer.Length == 400) //Überprüfung korrektes Dateiformat 400 Zeichen
                 {
                     clear(); //komplette Figur löschen
                     for (int i = 0; i < 400; i++) //einlesen der Figur im Bool Array Spielfeld
@@ -219,7 +217,7 @@ namespace Hexia
         {
             if (LoesenIstFertig == true) //Figuren nur nach Lösungsvorgang anordnen
             {
-                string figur = "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000011100000000000000000111111111000000000000000011111111111100000000000001111111111110000000000001111111111110000000000000111111111111000000000000000011111111100000000000000000111000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
+                string figur = "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000011100000000000000000111111111000000000000000011111111111100000000000001111111111110000000000001111111111110000000000000111111111111000000000000000011111111100000000000000000111000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
                 beispielfigur(figur);
             }
         }

@@ -38,10 +38,9 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                // AddLines joins the three points with two segments and leaves the figure open.
-                // When the path becomes a filled Region, the figure is closed implicitly, so the
-                // side from (20,4) back to (40,40) still bounds the triangle.
-                graphicsPath.AddLines(points);
+                // AddPolygon closes the figure, so the side from (20,4) back to (40,40) bounds the
+                // triangle too (from an open AddLines figure Mono builds an empty Region).
+                graphicsPath.AddPolygon(points);
                 // The 40 by 40 size matches the bounding box of the points, which all lie between
                 // 0 and 40. A smaller button would cut off part of the triangle. Points outside
                 // the button's client area would not be visible.
@@ -73,9 +72,8 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                // As with the upward shape, the figure stays open, and filling closes it from
-                // (0,0) back to (20,36).
-                graphicsPath.AddLines(points);
+                // As with the upward shape, the polygon is closed from (0,0) back to (20,36).
+                graphicsPath.AddPolygon(points);
                 // The size must cover the points from 0 to 40 on both axes, just as for the odd
                 // buttons, so that both shapes are clipped from boxes of the same size.
                 button2.Size = new Size(40, 40);
@@ -97,7 +95,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button3.Size = new Size(40, 40);
                 button3.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -112,7 +110,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button4.Size = new Size(40, 40);
                 button4.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -127,7 +125,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button5.Size = new Size(40, 40);
                 button5.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -142,7 +140,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button6.Size = new Size(40, 40);
                 button6.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -157,7 +155,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button7.Size = new Size(40, 40);
                 button7.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -172,7 +170,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button8.Size = new Size(40, 40);
                 button8.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -187,7 +185,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button9.Size = new Size(40, 40);
                 button9.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -202,7 +200,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button10.Size = new Size(40, 40);
                 button10.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -217,7 +215,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button11.Size = new Size(40, 40);
                 button11.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -232,7 +230,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button12.Size = new Size(40, 40);
                 button12.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -247,7 +245,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button13.Size = new Size(40, 40);
                 button13.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -262,7 +260,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button14.Size = new Size(40, 40);
                 button14.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -277,7 +275,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button15.Size = new Size(40, 40);
                 button15.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -292,7 +290,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button16.Size = new Size(40, 40);
                 button16.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -307,7 +305,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button17.Size = new Size(40, 40);
                 button17.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -322,7 +320,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button18.Size = new Size(40, 40);
                 button18.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -337,7 +335,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button19.Size = new Size(40, 40);
                 button19.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -352,7 +350,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button20.Size = new Size(40, 40);
                 button20.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -367,7 +365,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button21.Size = new Size(40, 40);
                 button21.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -382,7 +380,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button22.Size = new Size(40, 40);
                 button22.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -397,7 +395,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button23.Size = new Size(40, 40);
                 button23.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -412,7 +410,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button24.Size = new Size(40, 40);
                 button24.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -427,7 +425,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button25.Size = new Size(40, 40);
                 button25.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -442,7 +440,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button26.Size = new Size(40, 40);
                 button26.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -457,7 +455,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button27.Size = new Size(40, 40);
                 button27.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -472,7 +470,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button28.Size = new Size(40, 40);
                 button28.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -487,7 +485,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button29.Size = new Size(40, 40);
                 button29.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -502,7 +500,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button30.Size = new Size(40, 40);
                 button30.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -517,7 +515,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button31.Size = new Size(40, 40);
                 button31.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -532,7 +530,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button32.Size = new Size(40, 40);
                 button32.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -547,7 +545,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button33.Size = new Size(40, 40);
                 button33.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -562,7 +560,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button34.Size = new Size(40, 40);
                 button34.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -577,7 +575,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button35.Size = new Size(40, 40);
                 button35.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -592,7 +590,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button36.Size = new Size(40, 40);
                 button36.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -607,7 +605,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button37.Size = new Size(40, 40);
                 button37.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -622,7 +620,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button38.Size = new Size(40, 40);
                 button38.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -637,7 +635,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button39.Size = new Size(40, 40);
                 button39.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -652,7 +650,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button40.Size = new Size(40, 40);
                 button40.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -667,7 +665,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button41.Size = new Size(40, 40);
                 button41.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -682,7 +680,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button42.Size = new Size(40, 40);
                 button42.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -697,7 +695,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button43.Size = new Size(40, 40);
                 button43.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -712,7 +710,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button44.Size = new Size(40, 40);
                 button44.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -727,7 +725,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button45.Size = new Size(40, 40);
                 button45.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -742,7 +740,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button46.Size = new Size(40, 40);
                 button46.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -757,7 +755,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button47.Size = new Size(40, 40);
                 button47.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -772,7 +770,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button48.Size = new Size(40, 40);
                 button48.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -787,7 +785,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button49.Size = new Size(40, 40);
                 button49.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -802,7 +800,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button50.Size = new Size(40, 40);
                 button50.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -817,7 +815,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button51.Size = new Size(40, 40);
                 button51.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -832,7 +830,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button52.Size = new Size(40, 40);
                 button52.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -847,7 +845,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button53.Size = new Size(40, 40);
                 button53.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -862,7 +860,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button54.Size = new Size(40, 40);
                 button54.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -877,7 +875,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button55.Size = new Size(40, 40);
                 button55.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -892,7 +890,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button56.Size = new Size(40, 40);
                 button56.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -907,7 +905,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button57.Size = new Size(40, 40);
                 button57.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -922,7 +920,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button58.Size = new Size(40, 40);
                 button58.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -937,7 +935,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button59.Size = new Size(40, 40);
                 button59.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -952,7 +950,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button60.Size = new Size(40, 40);
                 button60.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -967,7 +965,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button61.Size = new Size(40, 40);
                 button61.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -982,7 +980,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button62.Size = new Size(40, 40);
                 button62.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -997,7 +995,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button63.Size = new Size(40, 40);
                 button63.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1012,7 +1010,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button64.Size = new Size(40, 40);
                 button64.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1027,7 +1025,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button65.Size = new Size(40, 40);
                 button65.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1042,7 +1040,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button66.Size = new Size(40, 40);
                 button66.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1057,7 +1055,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button67.Size = new Size(40, 40);
                 button67.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1072,7 +1070,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button68.Size = new Size(40, 40);
                 button68.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1087,7 +1085,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button69.Size = new Size(40, 40);
                 button69.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1102,7 +1100,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button70.Size = new Size(40, 40);
                 button70.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1117,7 +1115,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button71.Size = new Size(40, 40);
                 button71.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1132,7 +1130,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button72.Size = new Size(40, 40);
                 button72.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1147,7 +1145,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button73.Size = new Size(40, 40);
                 button73.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1162,7 +1160,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button74.Size = new Size(40, 40);
                 button74.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1177,7 +1175,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button75.Size = new Size(40, 40);
                 button75.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1192,7 +1190,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button76.Size = new Size(40, 40);
                 button76.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1207,7 +1205,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button77.Size = new Size(40, 40);
                 button77.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1222,7 +1220,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button78.Size = new Size(40, 40);
                 button78.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1237,7 +1235,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button79.Size = new Size(40, 40);
                 button79.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1252,7 +1250,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button80.Size = new Size(40, 40);
                 button80.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1267,7 +1265,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button81.Size = new Size(40, 40);
                 button81.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1282,7 +1280,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button82.Size = new Size(40, 40);
                 button82.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1297,7 +1295,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button83.Size = new Size(40, 40);
                 button83.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1312,7 +1310,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button84.Size = new Size(40, 40);
                 button84.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1327,7 +1325,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button85.Size = new Size(40, 40);
                 button85.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1342,7 +1340,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button86.Size = new Size(40, 40);
                 button86.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1357,7 +1355,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button87.Size = new Size(40, 40);
                 button87.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1372,7 +1370,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button88.Size = new Size(40, 40);
                 button88.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1387,7 +1385,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button89.Size = new Size(40, 40);
                 button89.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1402,7 +1400,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button90.Size = new Size(40, 40);
                 button90.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1417,7 +1415,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button91.Size = new Size(40, 40);
                 button91.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1432,7 +1430,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button92.Size = new Size(40, 40);
                 button92.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1447,7 +1445,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button93.Size = new Size(40, 40);
                 button93.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1462,7 +1460,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button94.Size = new Size(40, 40);
                 button94.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1477,7 +1475,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button95.Size = new Size(40, 40);
                 button95.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1492,7 +1490,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button96.Size = new Size(40, 40);
                 button96.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1507,7 +1505,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button97.Size = new Size(40, 40);
                 button97.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1522,7 +1520,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button98.Size = new Size(40, 40);
                 button98.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1537,7 +1535,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button99.Size = new Size(40, 40);
                 button99.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1552,7 +1550,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button100.Size = new Size(40, 40);
                 button100.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1567,7 +1565,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button101.Size = new Size(40, 40);
                 button101.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1582,7 +1580,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button102.Size = new Size(40, 40);
                 button102.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1597,7 +1595,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button103.Size = new Size(40, 40);
                 button103.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1612,7 +1610,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button104.Size = new Size(40, 40);
                 button104.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1627,7 +1625,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button105.Size = new Size(40, 40);
                 button105.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1642,7 +1640,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button106.Size = new Size(40, 40);
                 button106.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1657,7 +1655,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button107.Size = new Size(40, 40);
                 button107.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1672,7 +1670,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button108.Size = new Size(40, 40);
                 button108.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1687,7 +1685,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button109.Size = new Size(40, 40);
                 button109.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1702,7 +1700,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button110.Size = new Size(40, 40);
                 button110.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1717,7 +1715,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button111.Size = new Size(40, 40);
                 button111.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1732,7 +1730,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button112.Size = new Size(40, 40);
                 button112.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1747,7 +1745,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button113.Size = new Size(40, 40);
                 button113.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1762,7 +1760,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button114.Size = new Size(40, 40);
                 button114.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1777,7 +1775,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button115.Size = new Size(40, 40);
                 button115.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1792,7 +1790,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button116.Size = new Size(40, 40);
                 button116.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1807,7 +1805,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button117.Size = new Size(40, 40);
                 button117.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1822,7 +1820,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button118.Size = new Size(40, 40);
                 button118.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1837,7 +1835,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button119.Size = new Size(40, 40);
                 button119.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1852,7 +1850,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button120.Size = new Size(40, 40);
                 button120.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1867,7 +1865,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button121.Size = new Size(40, 40);
                 button121.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1882,7 +1880,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button122.Size = new Size(40, 40);
                 button122.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1897,7 +1895,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button123.Size = new Size(40, 40);
                 button123.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1912,7 +1910,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button124.Size = new Size(40, 40);
                 button124.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1927,7 +1925,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button125.Size = new Size(40, 40);
                 button125.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1942,7 +1940,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button126.Size = new Size(40, 40);
                 button126.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1957,7 +1955,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button127.Size = new Size(40, 40);
                 button127.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1972,7 +1970,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button128.Size = new Size(40, 40);
                 button128.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -1987,7 +1985,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button129.Size = new Size(40, 40);
                 button129.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2002,7 +2000,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button130.Size = new Size(40, 40);
                 button130.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2017,7 +2015,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button131.Size = new Size(40, 40);
                 button131.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2032,7 +2030,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button132.Size = new Size(40, 40);
                 button132.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2047,7 +2045,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button133.Size = new Size(40, 40);
                 button133.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2062,7 +2060,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button134.Size = new Size(40, 40);
                 button134.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2077,7 +2075,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button135.Size = new Size(40, 40);
                 button135.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2092,7 +2090,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button136.Size = new Size(40, 40);
                 button136.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2107,7 +2105,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button137.Size = new Size(40, 40);
                 button137.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2122,7 +2120,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button138.Size = new Size(40, 40);
                 button138.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2137,7 +2135,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button139.Size = new Size(40, 40);
                 button139.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2152,7 +2150,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button140.Size = new Size(40, 40);
                 button140.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2167,7 +2165,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button141.Size = new Size(40, 40);
                 button141.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2182,7 +2180,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button142.Size = new Size(40, 40);
                 button142.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2197,7 +2195,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button143.Size = new Size(40, 40);
                 button143.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2212,7 +2210,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button144.Size = new Size(40, 40);
                 button144.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2227,7 +2225,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button145.Size = new Size(40, 40);
                 button145.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2242,7 +2240,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button146.Size = new Size(40, 40);
                 button146.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2257,7 +2255,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button147.Size = new Size(40, 40);
                 button147.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2272,7 +2270,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button148.Size = new Size(40, 40);
                 button148.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2287,7 +2285,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button149.Size = new Size(40, 40);
                 button149.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2302,7 +2300,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button150.Size = new Size(40, 40);
                 button150.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2317,7 +2315,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button151.Size = new Size(40, 40);
                 button151.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2332,7 +2330,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button152.Size = new Size(40, 40);
                 button152.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2347,7 +2345,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button153.Size = new Size(40, 40);
                 button153.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2362,7 +2360,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button154.Size = new Size(40, 40);
                 button154.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2377,7 +2375,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button155.Size = new Size(40, 40);
                 button155.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2392,7 +2390,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button156.Size = new Size(40, 40);
                 button156.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2407,7 +2405,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button157.Size = new Size(40, 40);
                 button157.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2422,7 +2420,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button158.Size = new Size(40, 40);
                 button158.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2437,7 +2435,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button159.Size = new Size(40, 40);
                 button159.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2452,7 +2450,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button160.Size = new Size(40, 40);
                 button160.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2467,7 +2465,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button161.Size = new Size(40, 40);
                 button161.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2482,7 +2480,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button162.Size = new Size(40, 40);
                 button162.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2497,7 +2495,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button163.Size = new Size(40, 40);
                 button163.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2512,7 +2510,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button164.Size = new Size(40, 40);
                 button164.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2527,7 +2525,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button165.Size = new Size(40, 40);
                 button165.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2542,7 +2540,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button166.Size = new Size(40, 40);
                 button166.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2557,7 +2555,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button167.Size = new Size(40, 40);
                 button167.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2572,7 +2570,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button168.Size = new Size(40, 40);
                 button168.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2587,7 +2585,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button169.Size = new Size(40, 40);
                 button169.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2602,7 +2600,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button170.Size = new Size(40, 40);
                 button170.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2617,7 +2615,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button171.Size = new Size(40, 40);
                 button171.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2632,7 +2630,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button172.Size = new Size(40, 40);
                 button172.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2647,7 +2645,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button173.Size = new Size(40, 40);
                 button173.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2662,7 +2660,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button174.Size = new Size(40, 40);
                 button174.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2677,7 +2675,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button175.Size = new Size(40, 40);
                 button175.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2692,7 +2690,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button176.Size = new Size(40, 40);
                 button176.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2707,7 +2705,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button177.Size = new Size(40, 40);
                 button177.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2722,7 +2720,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button178.Size = new Size(40, 40);
                 button178.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2737,7 +2735,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button179.Size = new Size(40, 40);
                 button179.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2752,7 +2750,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button180.Size = new Size(40, 40);
                 button180.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2767,7 +2765,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button181.Size = new Size(40, 40);
                 button181.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2782,7 +2780,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button182.Size = new Size(40, 40);
                 button182.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2797,7 +2795,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button183.Size = new Size(40, 40);
                 button183.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2812,7 +2810,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button184.Size = new Size(40, 40);
                 button184.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2827,7 +2825,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button185.Size = new Size(40, 40);
                 button185.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2842,7 +2840,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button186.Size = new Size(40, 40);
                 button186.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2857,7 +2855,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button187.Size = new Size(40, 40);
                 button187.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2872,7 +2870,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button188.Size = new Size(40, 40);
                 button188.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2887,7 +2885,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button189.Size = new Size(40, 40);
                 button189.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2902,7 +2900,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button190.Size = new Size(40, 40);
                 button190.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2917,7 +2915,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button191.Size = new Size(40, 40);
                 button191.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2932,7 +2930,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button192.Size = new Size(40, 40);
                 button192.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2947,7 +2945,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button193.Size = new Size(40, 40);
                 button193.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2962,7 +2960,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button194.Size = new Size(40, 40);
                 button194.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2977,7 +2975,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button195.Size = new Size(40, 40);
                 button195.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -2992,7 +2990,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button196.Size = new Size(40, 40);
                 button196.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3007,7 +3005,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button197.Size = new Size(40, 40);
                 button197.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3022,7 +3020,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button198.Size = new Size(40, 40);
                 button198.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3037,7 +3035,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button199.Size = new Size(40, 40);
                 button199.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3052,7 +3050,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button200.Size = new Size(40, 40);
                 button200.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3067,7 +3065,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button201.Size = new Size(40, 40);
                 button201.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3082,7 +3080,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button202.Size = new Size(40, 40);
                 button202.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3097,7 +3095,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button203.Size = new Size(40, 40);
                 button203.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3112,7 +3110,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button204.Size = new Size(40, 40);
                 button204.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3127,7 +3125,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button205.Size = new Size(40, 40);
                 button205.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3142,7 +3140,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button206.Size = new Size(40, 40);
                 button206.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3157,7 +3155,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button207.Size = new Size(40, 40);
                 button207.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3172,7 +3170,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button208.Size = new Size(40, 40);
                 button208.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3187,7 +3185,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button209.Size = new Size(40, 40);
                 button209.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3202,7 +3200,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button210.Size = new Size(40, 40);
                 button210.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3217,7 +3215,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button211.Size = new Size(40, 40);
                 button211.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3232,7 +3230,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button212.Size = new Size(40, 40);
                 button212.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3247,7 +3245,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button213.Size = new Size(40, 40);
                 button213.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3262,7 +3260,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button214.Size = new Size(40, 40);
                 button214.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3277,7 +3275,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button215.Size = new Size(40, 40);
                 button215.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3292,7 +3290,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button216.Size = new Size(40, 40);
                 button216.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3307,7 +3305,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button217.Size = new Size(40, 40);
                 button217.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3322,7 +3320,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button218.Size = new Size(40, 40);
                 button218.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3337,7 +3335,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button219.Size = new Size(40, 40);
                 button219.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3352,7 +3350,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button220.Size = new Size(40, 40);
                 button220.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3367,7 +3365,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button221.Size = new Size(40, 40);
                 button221.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3382,7 +3380,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button222.Size = new Size(40, 40);
                 button222.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3397,7 +3395,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button223.Size = new Size(40, 40);
                 button223.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3412,7 +3410,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button224.Size = new Size(40, 40);
                 button224.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3427,7 +3425,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button225.Size = new Size(40, 40);
                 button225.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3442,7 +3440,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button226.Size = new Size(40, 40);
                 button226.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3457,7 +3455,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button227.Size = new Size(40, 40);
                 button227.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3472,7 +3470,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button228.Size = new Size(40, 40);
                 button228.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3487,7 +3485,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button229.Size = new Size(40, 40);
                 button229.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3502,7 +3500,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button230.Size = new Size(40, 40);
                 button230.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3517,7 +3515,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button231.Size = new Size(40, 40);
                 button231.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3532,7 +3530,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button232.Size = new Size(40, 40);
                 button232.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3547,7 +3545,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button233.Size = new Size(40, 40);
                 button233.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3562,7 +3560,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button234.Size = new Size(40, 40);
                 button234.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3577,7 +3575,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button235.Size = new Size(40, 40);
                 button235.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3592,7 +3590,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button236.Size = new Size(40, 40);
                 button236.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3607,7 +3605,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button237.Size = new Size(40, 40);
                 button237.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3622,7 +3620,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button238.Size = new Size(40, 40);
                 button238.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3637,7 +3635,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button239.Size = new Size(40, 40);
                 button239.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3652,7 +3650,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button240.Size = new Size(40, 40);
                 button240.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3667,7 +3665,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button241.Size = new Size(40, 40);
                 button241.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3682,7 +3680,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button242.Size = new Size(40, 40);
                 button242.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3697,7 +3695,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button243.Size = new Size(40, 40);
                 button243.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3712,7 +3710,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button244.Size = new Size(40, 40);
                 button244.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3727,7 +3725,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button245.Size = new Size(40, 40);
                 button245.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3742,7 +3740,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button246.Size = new Size(40, 40);
                 button246.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3757,7 +3755,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button247.Size = new Size(40, 40);
                 button247.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3772,7 +3770,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button248.Size = new Size(40, 40);
                 button248.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3787,7 +3785,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button249.Size = new Size(40, 40);
                 button249.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3802,7 +3800,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button250.Size = new Size(40, 40);
                 button250.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3817,7 +3815,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button251.Size = new Size(40, 40);
                 button251.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3832,7 +3830,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button252.Size = new Size(40, 40);
                 button252.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3847,7 +3845,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button253.Size = new Size(40, 40);
                 button253.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3862,7 +3860,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button254.Size = new Size(40, 40);
                 button254.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3877,7 +3875,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button255.Size = new Size(40, 40);
                 button255.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3892,7 +3890,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button256.Size = new Size(40, 40);
                 button256.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3907,7 +3905,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button257.Size = new Size(40, 40);
                 button257.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3922,7 +3920,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button258.Size = new Size(40, 40);
                 button258.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3937,7 +3935,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button259.Size = new Size(40, 40);
                 button259.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3952,7 +3950,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button260.Size = new Size(40, 40);
                 button260.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3967,7 +3965,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button261.Size = new Size(40, 40);
                 button261.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3982,7 +3980,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button262.Size = new Size(40, 40);
                 button262.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -3997,7 +3995,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button263.Size = new Size(40, 40);
                 button263.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4012,7 +4010,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button264.Size = new Size(40, 40);
                 button264.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4027,7 +4025,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button265.Size = new Size(40, 40);
                 button265.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4042,7 +4040,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button266.Size = new Size(40, 40);
                 button266.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4057,7 +4055,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button267.Size = new Size(40, 40);
                 button267.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4072,7 +4070,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button268.Size = new Size(40, 40);
                 button268.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4087,7 +4085,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button269.Size = new Size(40, 40);
                 button269.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4102,7 +4100,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button270.Size = new Size(40, 40);
                 button270.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4117,7 +4115,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button271.Size = new Size(40, 40);
                 button271.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4132,7 +4130,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button272.Size = new Size(40, 40);
                 button272.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4147,7 +4145,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button273.Size = new Size(40, 40);
                 button273.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4162,7 +4160,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button274.Size = new Size(40, 40);
                 button274.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4177,7 +4175,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button275.Size = new Size(40, 40);
                 button275.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4192,7 +4190,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button276.Size = new Size(40, 40);
                 button276.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4207,7 +4205,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button277.Size = new Size(40, 40);
                 button277.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4222,7 +4220,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button278.Size = new Size(40, 40);
                 button278.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4237,7 +4235,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button279.Size = new Size(40, 40);
                 button279.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4252,7 +4250,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button280.Size = new Size(40, 40);
                 button280.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4267,7 +4265,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button281.Size = new Size(40, 40);
                 button281.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4282,7 +4280,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button282.Size = new Size(40, 40);
                 button282.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4297,7 +4295,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button283.Size = new Size(40, 40);
                 button283.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4312,7 +4310,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button284.Size = new Size(40, 40);
                 button284.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4327,7 +4325,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button285.Size = new Size(40, 40);
                 button285.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4342,7 +4340,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button286.Size = new Size(40, 40);
                 button286.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4357,7 +4355,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button287.Size = new Size(40, 40);
                 button287.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4372,7 +4370,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button288.Size = new Size(40, 40);
                 button288.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4387,7 +4385,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button289.Size = new Size(40, 40);
                 button289.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4402,7 +4400,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button290.Size = new Size(40, 40);
                 button290.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4417,7 +4415,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button291.Size = new Size(40, 40);
                 button291.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4432,7 +4430,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button292.Size = new Size(40, 40);
                 button292.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4447,7 +4445,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button293.Size = new Size(40, 40);
                 button293.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4462,7 +4460,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button294.Size = new Size(40, 40);
                 button294.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4477,7 +4475,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button295.Size = new Size(40, 40);
                 button295.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4492,7 +4490,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button296.Size = new Size(40, 40);
                 button296.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4507,7 +4505,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button297.Size = new Size(40, 40);
                 button297.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4522,7 +4520,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button298.Size = new Size(40, 40);
                 button298.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4537,7 +4535,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button299.Size = new Size(40, 40);
                 button299.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4552,7 +4550,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button300.Size = new Size(40, 40);
                 button300.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4567,7 +4565,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button301.Size = new Size(40, 40);
                 button301.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4582,7 +4580,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button302.Size = new Size(40, 40);
                 button302.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4597,7 +4595,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button303.Size = new Size(40, 40);
                 button303.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4612,7 +4610,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button304.Size = new Size(40, 40);
                 button304.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4627,7 +4625,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button305.Size = new Size(40, 40);
                 button305.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4642,7 +4640,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button306.Size = new Size(40, 40);
                 button306.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4657,7 +4655,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button307.Size = new Size(40, 40);
                 button307.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4672,7 +4670,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button308.Size = new Size(40, 40);
                 button308.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4687,7 +4685,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button309.Size = new Size(40, 40);
                 button309.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4702,7 +4700,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button310.Size = new Size(40, 40);
                 button310.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4717,7 +4715,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button311.Size = new Size(40, 40);
                 button311.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4732,7 +4730,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button312.Size = new Size(40, 40);
                 button312.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4747,7 +4745,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button313.Size = new Size(40, 40);
                 button313.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4762,7 +4760,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button314.Size = new Size(40, 40);
                 button314.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4777,7 +4775,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button315.Size = new Size(40, 40);
                 button315.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4792,7 +4790,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button316.Size = new Size(40, 40);
                 button316.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4807,7 +4805,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button317.Size = new Size(40, 40);
                 button317.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4822,7 +4820,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button318.Size = new Size(40, 40);
                 button318.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4837,7 +4835,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button319.Size = new Size(40, 40);
                 button319.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4852,7 +4850,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button320.Size = new Size(40, 40);
                 button320.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4867,7 +4865,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button321.Size = new Size(40, 40);
                 button321.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4882,7 +4880,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button322.Size = new Size(40, 40);
                 button322.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4897,7 +4895,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button323.Size = new Size(40, 40);
                 button323.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4912,7 +4910,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button324.Size = new Size(40, 40);
                 button324.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4927,7 +4925,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button325.Size = new Size(40, 40);
                 button325.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4942,7 +4940,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button326.Size = new Size(40, 40);
                 button326.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4957,7 +4955,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button327.Size = new Size(40, 40);
                 button327.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4972,7 +4970,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button328.Size = new Size(40, 40);
                 button328.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -4987,7 +4985,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button329.Size = new Size(40, 40);
                 button329.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5002,7 +5000,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button330.Size = new Size(40, 40);
                 button330.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5017,7 +5015,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button331.Size = new Size(40, 40);
                 button331.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5032,7 +5030,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button332.Size = new Size(40, 40);
                 button332.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5047,7 +5045,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button333.Size = new Size(40, 40);
                 button333.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5062,7 +5060,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button334.Size = new Size(40, 40);
                 button334.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5077,7 +5075,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button335.Size = new Size(40, 40);
                 button335.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5092,7 +5090,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button336.Size = new Size(40, 40);
                 button336.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5107,7 +5105,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button337.Size = new Size(40, 40);
                 button337.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5122,7 +5120,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button338.Size = new Size(40, 40);
                 button338.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5137,7 +5135,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button339.Size = new Size(40, 40);
                 button339.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5152,7 +5150,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button340.Size = new Size(40, 40);
                 button340.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5167,7 +5165,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button341.Size = new Size(40, 40);
                 button341.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5182,7 +5180,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button342.Size = new Size(40, 40);
                 button342.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5197,7 +5195,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button343.Size = new Size(40, 40);
                 button343.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5212,7 +5210,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button344.Size = new Size(40, 40);
                 button344.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5227,7 +5225,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button345.Size = new Size(40, 40);
                 button345.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5242,7 +5240,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button346.Size = new Size(40, 40);
                 button346.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5257,7 +5255,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button347.Size = new Size(40, 40);
                 button347.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5272,7 +5270,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button348.Size = new Size(40, 40);
                 button348.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5287,7 +5285,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button349.Size = new Size(40, 40);
                 button349.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5302,7 +5300,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button350.Size = new Size(40, 40);
                 button350.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5317,7 +5315,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button351.Size = new Size(40, 40);
                 button351.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5332,7 +5330,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button352.Size = new Size(40, 40);
                 button352.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5347,7 +5345,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button353.Size = new Size(40, 40);
                 button353.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5362,7 +5360,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button354.Size = new Size(40, 40);
                 button354.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5377,7 +5375,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button355.Size = new Size(40, 40);
                 button355.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5392,7 +5390,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button356.Size = new Size(40, 40);
                 button356.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5407,7 +5405,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button357.Size = new Size(40, 40);
                 button357.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5422,7 +5420,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button358.Size = new Size(40, 40);
                 button358.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5437,7 +5435,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button359.Size = new Size(40, 40);
                 button359.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5452,7 +5450,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button360.Size = new Size(40, 40);
                 button360.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5467,7 +5465,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button361.Size = new Size(40, 40);
                 button361.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5482,7 +5480,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button362.Size = new Size(40, 40);
                 button362.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5497,7 +5495,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button363.Size = new Size(40, 40);
                 button363.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5512,7 +5510,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button364.Size = new Size(40, 40);
                 button364.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5527,7 +5525,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button365.Size = new Size(40, 40);
                 button365.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5542,7 +5540,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button366.Size = new Size(40, 40);
                 button366.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5557,7 +5555,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button367.Size = new Size(40, 40);
                 button367.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5572,7 +5570,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button368.Size = new Size(40, 40);
                 button368.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5587,7 +5585,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button369.Size = new Size(40, 40);
                 button369.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5602,7 +5600,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button370.Size = new Size(40, 40);
                 button370.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5617,7 +5615,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button371.Size = new Size(40, 40);
                 button371.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5632,7 +5630,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button372.Size = new Size(40, 40);
                 button372.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5647,7 +5645,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button373.Size = new Size(40, 40);
                 button373.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5662,7 +5660,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button374.Size = new Size(40, 40);
                 button374.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5677,7 +5675,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button375.Size = new Size(40, 40);
                 button375.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5692,7 +5690,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button376.Size = new Size(40, 40);
                 button376.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5707,7 +5705,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button377.Size = new Size(40, 40);
                 button377.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5722,7 +5720,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button378.Size = new Size(40, 40);
                 button378.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5737,7 +5735,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button379.Size = new Size(40, 40);
                 button379.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5752,7 +5750,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button380.Size = new Size(40, 40);
                 button380.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5767,7 +5765,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button381.Size = new Size(40, 40);
                 button381.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5782,7 +5780,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button382.Size = new Size(40, 40);
                 button382.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5797,7 +5795,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button383.Size = new Size(40, 40);
                 button383.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5812,7 +5810,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button384.Size = new Size(40, 40);
                 button384.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5827,7 +5825,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button385.Size = new Size(40, 40);
                 button385.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5842,7 +5840,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button386.Size = new Size(40, 40);
                 button386.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5857,7 +5855,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button387.Size = new Size(40, 40);
                 button387.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5872,7 +5870,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button388.Size = new Size(40, 40);
                 button388.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5887,7 +5885,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button389.Size = new Size(40, 40);
                 button389.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5902,7 +5900,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button390.Size = new Size(40, 40);
                 button390.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5917,7 +5915,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button391.Size = new Size(40, 40);
                 button391.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5932,7 +5930,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button392.Size = new Size(40, 40);
                 button392.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5947,7 +5945,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button393.Size = new Size(40, 40);
                 button393.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5962,7 +5960,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button394.Size = new Size(40, 40);
                 button394.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5977,7 +5975,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button395.Size = new Size(40, 40);
                 button395.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -5992,7 +5990,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button396.Size = new Size(40, 40);
                 button396.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -6007,7 +6005,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button397.Size = new Size(40, 40);
                 button397.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -6022,7 +6020,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button398.Size = new Size(40, 40);
                 button398.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -6037,7 +6035,7 @@ namespace Hexia
                     new Point(20, 4),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 button399.Size = new Size(40, 40);
                 button399.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
@@ -6052,7 +6050,7 @@ namespace Hexia
                     new Point(0, 0),
                 };
 
-                graphicsPath.AddLines(points);
+                graphicsPath.AddPolygon(points);
                 // Last of the 400 buttons. Since 400 is even, it gets the downward triangle, and
                 // the field ends with 200 upward and 200 downward buttons.
                 button400.Size = new Size(40, 40);

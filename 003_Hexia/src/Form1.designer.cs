@@ -524,7 +524,7 @@ namespace Hexia
 			bool[] array = new bool[Welt.Buttonanzahl];
 			int num = 0;
 			int num2 = 0;
-			if ((this.Button_Y_max - this.Button_Y_min) % 2 == 0)
+			if ((this.Button_Y_max - this.Button_Y_min) % 2 == 0 && (this.Button_X_max - this.Button_X_min) % 2 == 1)
 			{
 				for (int i = 0; i < Welt.Buttonanzahl; i++)
 				{
@@ -548,6 +548,7 @@ namespace Hexia
 		public bool[] Drehung180_2(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
+			if ((this.Button_X_max - this.Button_X_min + this.Button_Y_max - this.Button_Y_min) % 2 == 0) return array;
 			int num = 0;
 			int num2 = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
@@ -647,6 +648,7 @@ namespace Hexia
 		public bool[] Spiegel0(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
+			if ((this.Button_X_max - this.Button_X_min) % 2 == 0) return array;
 			int num = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
@@ -692,6 +694,7 @@ namespace Hexia
 		public bool[] Spiegel60(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
+			if ((this.Button_LoruX_max - this.Button_LoruX_min) % 2 == 0) return array;
 			int num = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
@@ -737,6 +740,7 @@ namespace Hexia
 		public bool[] Spiegel120(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
+			if ((this.Button_LuroX_max - this.Button_LuroX_min) % 2 == 0) return array;
 			int num = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
@@ -798,7 +802,7 @@ namespace Hexia
 			{
 				if (this.Spielfeld[i])
 				{
-					if (this.ButtonVerschieben(i + 1, x, y) - 1 > 0 && this.ButtonVerschieben(i + 1, x, y) - 1 < 401)
+					if (this.ButtonVerschieben(i + 1, x, y) - 1 >= 0 && this.ButtonVerschieben(i + 1, x, y) - 1 < 401)
 					{
 						array[this.ButtonVerschieben(i + 1, x, y) - 1] = true;
 					}
@@ -824,7 +828,7 @@ namespace Hexia
 			{
 				if (this.Spielfeld[i])
 				{
-					if (this.ButtonVerschieben(i + 1, x, y) - 1 > 0 && this.ButtonVerschieben(i + 1, x, y) - 1 < Welt.Buttonanzahl + 1)
+					if (this.ButtonVerschieben(i + 1, x, y) - 1 >= 0 && this.ButtonVerschieben(i + 1, x, y) - 1 < Welt.Buttonanzahl + 1)
 					{
 						array[this.ButtonVerschieben(i + 1, x, y) - 1] = true;
 					}

@@ -5,25 +5,6 @@ namespace Hexia
 {
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// Only the parity rules read Paritaet alongside this count. Each click moves both by one,
-        /// so both keep the same evenness as long as they start equal; both are 0 by default.
-        /// </summary>
-        public int AnzahlGesetzterFelder; //Kontrolle aller Wände des Spielfeldes
-        /// <summary>
-        /// Sum of +1 for each wall on an odd-numbered button (233, 235, 237, 239) and -1 for each
-        /// wall on an even-numbered one (234, 236, 238, 240). The start rules accept only -4, -2,
-        /// 0, 2 and 4. Example: walls on 233, 235 and 236 give 1 + 1 - 1 = 1.
-        /// </summary>
-        public int Paritaet;
-
-        /// <summary>
-        /// Cell state by index, where true means wall; it must stay in step with the button colour.
-        /// buttonN writes Spielfeld[N - 1], so the array needs at least 240 entries or these
-        /// handlers throw IndexOutOfRangeException.
-        /// </summary>
-        public bool[] Spielfeld;
-
 
         /// <summary>
         /// One button per cell; the number in the name is one above the cell's Spielfeld index.
@@ -36,20 +17,6 @@ namespace Hexia
         private Button button238;
         private Button button239;
         private Button button240;
-        /// <summary>
-        /// Only its BackColor is set here: green when the count and the parity both pass, dark red
-        /// otherwise.
-        /// </summary>
-        private Button btnStart;
-        /// <summary>
-        /// Shows AnzahlGesetzterFelder; the ForeColor is green only for an allowed wall count.
-        /// </summary>
-        private Label lblGesetzteFelder;
-        /// <summary>
-        /// Shows Paritaet; the ForeColor is green for even values from -4 to 4, except 2 and -2 at
-        /// 72 walls.
-        /// </summary>
-        private Label lblParitaet;
 
         /// <summary>
         /// Toggles cell 233 between free (White) and wall (DimGray) and keeps the count, the parity
