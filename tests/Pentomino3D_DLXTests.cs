@@ -315,6 +315,27 @@ public class Pentomino3D_DLXTests
     }
 
     [Fact]
+    public void SchachbrettmusterZeigtJedeLoesungEinesQuadersEinmal()
+    {
+        var f = Neu();
+        try
+        {
+        // The 2x3x10 box of figures/pentomino3d_box_2x3x10.pzn: rows 1-10, columns 1-3, layers 1-2.
+        for (int z = 0; z < 2; z++)
+            for (int n = 0; n < 30; n++) Klick(f, Nr(n / 3, n % 3, z));
+        // X I T U V W Z F L N P Y: with Z, P and Y ticked, each of the 4 was shown a second time turned by 180°.
+        Schachbrett(f, new[] { false, false, false, false, false, false, true, false, false, false, true, true });
+        FormProbe.Klick(f, "btnloesung");
+        Assert.Equal("Lösung 1 von 4", FormProbe.Text(f, "lblLoesungenGefunden"));
+        }
+        finally
+        {
+            Pentomino3D_DLX.Schach.schachbrettmuster = false;
+            f.Dispose();
+        }
+    }
+
+    [Fact]
     public void SpeichernUndOeffnen()
     {
         var f = Neu();

@@ -199,8 +199,13 @@ namespace Pentomino3D_DLX
 			Stein stein186 = new Stein(12, 1, 1, 1, 1, 2, 1, 1, 2, 0, 1, 3, 1, 1, 4, 1);
 			Stein[] list = { stein1, stein2, stein3, stein4, stein5, stein6, stein7, stein8, stein9, stein10, stein11, stein12, stein13, stein14, stein15, stein16, stein17, stein18, stein19, stein20, stein21, stein22, stein23, stein24, stein25, stein26, stein27, stein28, stein29, stein30, stein31, stein32, stein33, stein34, stein35, stein36, stein37, stein38, stein39, stein40, stein41, stein42, stein43, stein44, stein45, stein46, stein47, stein48, stein49, stein50, stein51, stein52, stein53, stein54, stein55, stein56, stein57, stein58, stein59, stein60, stein61, stein62, stein63, stein64, stein65, stein66, stein67, stein68, stein69, stein70, stein71, stein72, stein73, stein74, stein75, stein76, stein77, stein78, stein79, stein80, stein81, stein82, stein83, stein84, stein85, stein86, stein87, stein88, stein89, stein90, stein91, stein92, stein93, stein94, stein95, stein96, stein97, stein98, stein99, stein100, stein101, stein102, stein103, stein104, stein105, stein106, stein107, stein108, stein109, stein110, stein111, stein112, stein113, stein114, stein115, stein116, stein117, stein118, stein119, stein120, stein121, stein122, stein123, stein124, stein125, stein126, stein127, stein128, stein129, stein130, stein131, stein132, stein133, stein134, stein135, stein136, stein137, stein138, stein139, stein140, stein141, stein142, stein143, stein144, stein145, stein146, stein147, stein148, stein149, stein150, stein151, stein152, stein153, stein154, stein155, stein156, stein157, stein158, stein159, stein160, stein161, stein162, stein163, stein164, stein165, stein166, stein167, stein168, stein169, stein170, stein171, stein172, stein173, stein174, stein175, stein176, stein177, stein178, stein179, stein180, stein181, stein182, stein183, stein184, stein185, stein186
 				   	   };
+			// Wie in MatrixErzeugenSchach1: nur die gewählten Lagen des L (list[66] bis list[89]).
+			bool[] L_Auswahl = { L1_Auswahl[7], L1_Auswahl[4], L1_Auswahl[5], L1_Auswahl[6], L1_Auswahl[3], L1_Auswahl[0], L1_Auswahl[1], L1_Auswahl[2],
+				L2_Auswahl[5], L2_Auswahl[6], L2_Auswahl[7], L2_Auswahl[4], L2_Auswahl[1], L2_Auswahl[2], L2_Auswahl[3], L2_Auswahl[0],
+				L3_Auswahl[3], L3_Auswahl[0], L3_Auswahl[1], L3_Auswahl[2], L3_Auswahl[5], L3_Auswahl[6], L3_Auswahl[7], L3_Auswahl[4] };
 			for (int j = 0; j < list.Length; j++)
 			{
+				if (list[j].Id != 8 || L_Auswahl[j - 66])
 				{
 					for (int i = 1; i < Welt.Buttonanzahl + 1; i++)
 					{
