@@ -178,13 +178,8 @@ public class HexiaTests
     {
         // 3 x 6 Dreiecke, bei Drehung um 180° gleich: 8 Legungen, je zwei sind Drehungen
         // voneinander, auch die zwei mit den Steinen 1, 8 und 12, von denen keiner frei ist.
-        // shared liegt neben dem Repository.
-        string datei = Path.Combine("shared", "figures", "hexia_block3x6.pzn");
-        var ordner = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-        while (!File.Exists(Path.Combine(ordner.FullName, datei)))
-            ordner = ordner.Parent;
         var f = Neu();
-        FormProbe.Datei(() => FormProbe.Klick(f, "öffnenToolStripMenuItem"), Path.Combine(ordner.FullName, datei));
+        Setzen(f, 28, 29, 30, 31, 32, 33, 53, 54, 55, 56, 57, 58, 78, 79, 80, 81, 82, 83);
         Assert.Equal("18", FormProbe.Text(f, "lblGesetzteFelder"));
         FormProbe.Klick(f, "btnStart");
         Assert.Equal("Lösung 1 von 4", FormProbe.Text(f, "lblGefundeneLoesungen"));
