@@ -135,8 +135,8 @@ namespace Tetra
         }
 
         /// <summary>
-        /// Loads a built-in sample shape. figur must hold at least Welt.Buttonanzahl characters,
-        /// one per cell in grid order, with '1' for a set cell.
+        /// Loads a built-in sample shape. figur holds one character per cell in grid order, with
+        /// '1' for a set cell; cells beyond the end of figur stay empty.
         /// </summary>
         public void beispielfigur(string figur)
         {
@@ -144,7 +144,7 @@ namespace Tetra
             for (int i = 0; i < Welt.Buttonanzahl; i++)
             {
 
-                if (figur[i].ToString().Equals("1"))
+                if (i < figur.Length && figur[i].ToString().Equals("1"))
                 {
 
                     Spielfeld[i] = true;
@@ -459,10 +459,10 @@ namespace Tetra
                 bool[] zwischen = new bool[Welt.Buttonanzahl];
                 for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
-                    // Cell i moves six places left, to i-6. It moves only if its position (i+1)
-                    // mod Spaltenanzahl is above 6. Cells nearer the left edge are dropped rather
+                    // Cell i moves six places left, to i-6. It moves only if its column i mod
+                    // Spaltenanzahl is 6 or more. Cells nearer the left edge are dropped rather
                     // than wrapped onto the row above.
-                    if ((i + 1) % Welt.Spaltenanzahl > 6)
+                    if (i % Welt.Spaltenanzahl >= 6)
                     {
                         zwischen[i - 6] = Spielfeld[i];
                     }
