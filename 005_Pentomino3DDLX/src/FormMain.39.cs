@@ -336,7 +336,7 @@ namespace Pentomino3D_DLX
                 minimum = minimum - Welt.Spaltenanzahl;
             }
 
-            minimum2 = wurfel1[0] - 1;
+            minimum2 = (wurfel1[0] - 1) % Welt.Spaltenanzahl;
             for (int i = 1; i < wurfel1.Length; i++)
             {
                 if (minimum2 > (wurfel1[i] - 1) % Welt.Spaltenanzahl)
