@@ -101,6 +101,11 @@ namespace Pentakubus
 
             if (Stop == true)
             {
+                Stop = false;
+                btnloesung.BackColor = System.Drawing.Color.PaleGreen;
+                btnloesung.Text = "START";
+                LoesenIstFertig = true;
+                timer1.Stop();
                 return;
             }
 
