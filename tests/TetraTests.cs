@@ -97,6 +97,9 @@ public class TetraTests
         Assert.Equal(Enumerable.Range(204, 12), figur6.Take(12));
         FormProbe.Klick(f, "btnFigur7");
         Assert.Equal(figur6, Gesetzt(f));
+        // Figure 8 is shorter than the board; its missing cells stay empty.
+        FormProbe.Klick(f, "btnFigur8");
+        GruenBei(f, 37);
         f.Dispose();
     }
 
@@ -118,6 +121,13 @@ public class TetraTests
         FormProbe.Klick(f, "btnoben");
         FormProbe.Klick(f, "btnoben");
         GruenBei(f, 72);
+        f.Dispose();
+
+        // A cell in the last column moves left like any other.
+        f = Starten();
+        Klicke(f, 60);
+        FormProbe.Klick(f, "btnuntenlinks");
+        Assert.Equal(new[] { 53 }, Gesetzt(f));
         f.Dispose();
     }
 

@@ -280,7 +280,7 @@ namespace Tetra
             if (LoesenIstFertig == true)            
             {
                 string S = "000000000000000000000000000000000010010010000000010110100000000001010100000000001111000000000000111000000000000110000000000000010000000000000110000000000000111000000000001111000000000001101100000000011001100000000000000000000";
-                beispielfigur(S);
+                beispielfigur(S.PadRight(Welt.Buttonanzahl, '0'));
             }
         }
 
@@ -349,10 +349,10 @@ namespace Tetra
                 
                 for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
-                    // Moves the figure six columns to the left. Only cells with (i+1) %
-                    // Spaltenanzahl above 6 are copied, so the first six columns are dropped. That
+                    // Moves the figure six columns to the left. Only cells with i %
+                    // Spaltenanzahl of 6 or more are copied, so the first six columns are dropped. That
                     // condition also implies i >= 6, so i-6 never goes below zero.
-                    if ((i+1) % Welt.Spaltenanzahl > 6)
+                    if (i % Welt.Spaltenanzahl >= 6)
                     {
                         Spielfeld_neu[i-6] = Spielfeld[i];
                     }                                        
