@@ -122,7 +122,7 @@ namespace Hexia
                             Spielfeld[i] = false;
                     }
 
-                    clear2(); //clear2 gibt bool Array dem Label zu
+                    clear2(); //clear2 überträgt das bool Array auf die Buttons
 
                     lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString(); //Ausgabe gesetzter Felder im Label lblGesetzteFelder
                     if (AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
@@ -159,7 +159,7 @@ namespace Hexia
                     Spielfeld[i] = false;
             }
 
-            clear2(); //clear2 gibt bool Array dem Label zu
+            clear2(); //clear2 überträgt das bool Array auf die Buttons
 
             lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();//Ausgabe gesetzter Felder im Label lblGesetzteFelder
             if (AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 66 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 54 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 42 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 30 || AnzahlGesetzterFelder == 24 || AnzahlGesetzterFelder == 18 || AnzahlGesetzterFelder == 12)
@@ -377,21 +377,21 @@ namespace Hexia
             // board is redrawn.
             FigurVerschieben(-2, 0); //Methode Verschieben
             Paritaetbestimmen(); //Paritätswert neu Anlegen
-            clear2(); //bool Array in Labal einlesen
+            clear2(); //bool Array auf die Buttons übertragen
         }
 
         private void btnLinks_Click(object sender, EventArgs e)
         {
             FigurVerschieben(1, -1); //Methode Verschieben
             Paritaetbestimmen(); //Paritätswert neu Anlegen
-            clear2(); //bool Array in Labal einlesen
+            clear2(); //bool Array auf die Buttons übertragen
         }
 
         private void btnrechts_Click(object sender, EventArgs e)
         {
             FigurVerschieben(1, 1); //Methode Verschieben
             Paritaetbestimmen(); //Paritätswert neu Anlegen
-            clear2(); //bool Array in Labal einlesen
+            clear2(); //bool Array auf die Buttons übertragen
         }
         #endregion
     }

@@ -7,9 +7,9 @@ namespace Hexia
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Toggles bottom-row cell 1 (button249, Spielfeld[248]) between set (DimGray) and empty
+        /// Toggles cell 1 of this group (button249, Spielfeld[248]) between set (DimGray) and empty
         /// (White). It keeps the set-cell count and the colour balance in step and recolours both
-        /// counters and the start button. On this row, odd-numbered cells raise Paritaet when set
+        /// counters and the start button. In this group, odd-numbered cells raise Paritaet when set
         /// and even-numbered cells lower it.
         /// </summary>
         private void button249_Click(object sender, EventArgs e) //1
@@ -25,7 +25,7 @@ namespace Hexia
                 button249.BackColor = Color.DimGray;
                 AnzahlGesetzterFelder += 1;
                 // Cell 1 counts +1 toward the balance and its neighbour cell 2 counts -1, so the
-                // signs alternate along the row. Setting cells 1, 2 and 3 gives 1 - 1 + 1 = 1.
+                // signs alternate from cell to cell. Setting cells 1, 2 and 3 gives 1 - 1 + 1 = 1.
                 Paritaet += 1;
                 // Button numbers run one ahead of the array index: button249 is Spielfeld[248] and
                 // button256 is Spielfeld[255].

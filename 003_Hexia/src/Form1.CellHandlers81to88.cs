@@ -121,8 +121,8 @@ namespace Hexia
                     lblGesetzteFelder.ForeColor = Color.DarkRed;
                     btnStart.BackColor = Color.DarkRed;
                 }
-                // This is the same special case as line 48: at count 72 the parity label shows red
-                // for ±2.
+                // This is the same special case as in the set branch: at count 72 the parity label
+                // shows red for ±2.
                 if (Paritaet == 0 || Paritaet == -2 || Paritaet == 2 || Paritaet == 4 || Paritaet == -4) {
                     if (AnzahlGesetzterFelder != 72 || (Paritaet != 2 && Paritaet != -2))
                     {
@@ -185,7 +185,7 @@ namespace Hexia
             {
                 button82.BackColor = Color.White;
                 AnzahlGesetzterFelder--;
-                // Unsetting a -1 field raises Paritaet again, mirroring line 102.
+                // Unsetting a -1 field raises Paritaet again, mirroring the set branch.
                 Paritaet++;
                 Spielfeld[81] = false;
                 lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
@@ -270,7 +270,7 @@ namespace Hexia
             {
                 button83.BackColor = Color.White;
                 AnzahlGesetzterFelder--;
-                // This undoes the +1 from line 179.
+                // This undoes the +1 from the set branch.
                 Paritaet--;
                 Spielfeld[82] = false;
                 lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
@@ -354,7 +354,7 @@ namespace Hexia
             {
                 button84.BackColor = Color.White;
                 AnzahlGesetzterFelder--;
-                // This undoes the -1 from line 255.
+                // This undoes the -1 from the set branch.
                 Paritaet++;
                 Spielfeld[83] = false;
                 lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
@@ -443,7 +443,7 @@ namespace Hexia
             {
                 button85.BackColor = Color.White;
                 AnzahlGesetzterFelder--;
-                // This undoes the +1 from line 335.
+                // This undoes the +1 from the set branch.
                 Paritaet--;
                 Spielfeld[84] = false;
                 lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
@@ -538,7 +538,7 @@ namespace Hexia
             {
                 button86.BackColor = Color.White;
                 AnzahlGesetzterFelder--;
-                // This undoes the -1 from line 422.
+                // This undoes the -1 from the set branch.
                 Paritaet++;
                 Spielfeld[85] = false;
                 lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
@@ -628,7 +628,7 @@ namespace Hexia
             {
                 button87.BackColor = Color.White;
                 AnzahlGesetzterFelder--;
-                // This undoes the +1 from line 511.
+                // This undoes the +1 from the set branch.
                 Paritaet--;
                 Spielfeld[86] = false;
                 lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();
@@ -709,7 +709,7 @@ namespace Hexia
             {
                 button88.BackColor = Color.White;
                 AnzahlGesetzterFelder--;
-                // This undoes the -1 from line 586.
+                // This undoes the -1 from the set branch.
                 Paritaet++;
                 Spielfeld[87] = false;
                 lblGesetzteFelder.Text = AnzahlGesetzterFelder.ToString();

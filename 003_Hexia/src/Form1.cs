@@ -77,7 +77,7 @@ namespace Hexia
                 // The size must cover the points from 0 to 40 on both axes, just as for the odd
                 // buttons, so that both shapes are clipped from boxes of the same size.
                 button2.Size = new Size(40, 40);
-                // Assigning the Region makes the area above the slanted sides outside this button,
+                // Assigning the Region makes the area below the slanted sides outside this button,
                 // so clicks there fall through to whatever lies underneath.
                 button2.Region = new Region(graphicsPath);
                 graphicsPath.Dispose();
