@@ -24,23 +24,23 @@ namespace Hexia
 			{
 				if (this.Spielfeld[i])
 				{
-					int num = i % Welt.Spaltenanzahl + 1;
-					int num2 = i / Welt.Spaltenanzahl + 1;
-					if (num < this.Button_Y_min)
+					int spalte = i % Welt.Spaltenanzahl + 1;
+					int zeile = i / Welt.Spaltenanzahl + 1;
+					if (spalte < this.Button_Y_min)
 					{
-						this.Button_Y_min = num;
+						this.Button_Y_min = spalte;
 					}
-					if (num > this.Button_Y_max)
+					if (spalte > this.Button_Y_max)
 					{
-						this.Button_Y_max = num;
+						this.Button_Y_max = spalte;
 					}
-					if (num2 < this.Button_X_min)
+					if (zeile < this.Button_X_min)
 					{
-						this.Button_X_min = num2;
+						this.Button_X_min = zeile;
 					}
-					if (num2 > this.Button_X_max)
+					if (zeile > this.Button_X_max)
 					{
-						this.Button_X_max = num2;
+						this.Button_X_max = zeile;
 					}
 					if (this.Koord[i].LoruX < this.Button_LoruX_min)
 					{
@@ -81,14 +81,14 @@ namespace Hexia
 		public bool symdreh60()
 		{
 			bool result = false;
-			int num = 0;
-			int num2 = 0;
+			int anzahlFelder = 0;
+			int anzahlVerschoben = 0;
 			int i = 0;
 			while (i < Welt.Buttonanzahl)
 			{
 				if (this.Spielfeld[i])
 				{
-					num++;
+					anzahlFelder++;
 				}
 				i++;
 			}
@@ -98,15 +98,15 @@ namespace Hexia
 				if (this.Koord[j].X >= this.Button_X_min && this.Koord[j].X <= this.Button_X_max && this.Koord[j].LoruX >= this.Button_LoruX_min && this.Koord[j].LoruX <= this.Button_LoruX_max && this.Koord[j].LuroX >= this.Button_LuroX_min && this.Koord[j].LuroX <= this.Button_LuroX_max && j % 2 == 0)
 				{
 					bool[] array = this.FigurButtonInMitteWabe(this.Koord[j].Button);
-					num2 = 0;
+					anzahlVerschoben = 0;
 					for (int k = 0; k < Welt.Buttonanzahl; k++)
 					{
 						if (array[k])
 						{
-							num2++;
+							anzahlVerschoben++;
 						}
 					}
-					if (num == num2)
+					if (anzahlFelder == anzahlVerschoben)
 					{
 						bool[] figur = this.Drehung60(array);
 						if (this.FigurenGleich(array, figur))
@@ -124,14 +124,14 @@ namespace Hexia
 		public bool symdreh120_wabe()
 		{
 			bool result = false;
-			int num = 0;
-			int num2 = 0;
+			int anzahlFelder = 0;
+			int anzahlVerschoben = 0;
 			int i = 0;
 			while (i < Welt.Buttonanzahl)
 			{
 				if (this.Spielfeld[i])
 				{
-					num++;
+					anzahlFelder++;
 				}
 				i++;
 			}
@@ -141,15 +141,15 @@ namespace Hexia
 				if (this.Koord[j].X >= this.Button_X_min && this.Koord[j].X <= this.Button_X_max && this.Koord[j].LoruX >= this.Button_LoruX_min && this.Koord[j].LoruX <= this.Button_LoruX_max && this.Koord[j].LuroX >= this.Button_LuroX_min && this.Koord[j].LuroX <= this.Button_LuroX_max && j % 2 == 0)
 				{
 					bool[] array = this.FigurButtonInMitteWabe(this.Koord[j].Button);
-					num2 = 0;
+					anzahlVerschoben = 0;
 					for (int k = 0; k < Welt.Buttonanzahl; k++)
 					{
 						if (array[k])
 						{
-							num2++;
+							anzahlVerschoben++;
 						}
 					}
-					if (num == num2)
+					if (anzahlFelder == anzahlVerschoben)
 					{
 						bool[] figur = this.Drehung120_wabe(array);
 						if (this.FigurenGleich(array, figur))
@@ -167,14 +167,14 @@ namespace Hexia
 		public bool symdreh120_dreieck1()
 		{
 			bool result = false;
-			int num = 0;
-			int num2 = 0;
+			int anzahlFelder = 0;
+			int anzahlVerschoben = 0;
 			int i = 0;
 			while (i < Welt.Buttonanzahl)
 			{
 				if (this.Spielfeld[i])
 				{
-					num++;
+					anzahlFelder++;
 				}
 				i++;
 			}
@@ -184,15 +184,15 @@ namespace Hexia
 				if (this.Koord[j].X >= this.Button_X_min && this.Koord[j].X <= this.Button_X_max && this.Koord[j].LoruX >= this.Button_LoruX_min && this.Koord[j].LoruX <= this.Button_LoruX_max && this.Koord[j].LuroX >= this.Button_LuroX_min && this.Koord[j].LuroX <= this.Button_LuroX_max && j % 2 == 0)
 				{
 					bool[] array = this.FigurButtonInMitteWabe(this.Koord[j].Button);
-					num2 = 0;
+					anzahlVerschoben = 0;
 					for (int k = 0; k < Welt.Buttonanzahl; k++)
 					{
 						if (array[k])
 						{
-							num2++;
+							anzahlVerschoben++;
 						}
 					}
-					if (num == num2)
+					if (anzahlFelder == anzahlVerschoben)
 					{
 						array[186] = false;
 						bool[] figur = this.Drehung120_dreieck1(array);
@@ -211,14 +211,14 @@ namespace Hexia
 		public bool symdreh120_dreieck2()
 		{
 			bool result = false;
-			int num = 0;
-			int num2 = 0;
+			int anzahlFelder = 0;
+			int anzahlVerschoben = 0;
 			int i = 0;
 			while (i < Welt.Buttonanzahl)
 			{
 				if (this.Spielfeld[i])
 				{
-					num++;
+					anzahlFelder++;
 				}
 				i++;
 			}
@@ -228,15 +228,15 @@ namespace Hexia
 				if (this.Koord[j].X >= this.Button_X_min && this.Koord[j].X <= this.Button_X_max && this.Koord[j].LoruX >= this.Button_LoruX_min && this.Koord[j].LoruX <= this.Button_LoruX_max && this.Koord[j].LuroX >= this.Button_LuroX_min && this.Koord[j].LuroX <= this.Button_LuroX_max && j % 2 != 0)
 				{
 					bool[] array = this.FigurButtonInMitteDreieck2(this.Koord[j].Button);
-					num2 = 0;
+					anzahlVerschoben = 0;
 					for (int k = 0; k < Welt.Buttonanzahl; k++)
 					{
 						if (array[k])
 						{
-							num2++;
+							anzahlVerschoben++;
 						}
 					}
-					if (num == num2)
+					if (anzahlFelder == anzahlVerschoben)
 					{
 						array[187] = false;
 						bool[] figur = this.Drehung120_dreieck2(array);
@@ -255,14 +255,14 @@ namespace Hexia
 		public bool symdreh180()
 		{
 			bool result = false;
-			int num = 0;
-			int num2 = 0;
+			int anzahlFelder = 0;
+			int anzahlVerschoben = 0;
 			int i = 0;
 			while (i < Welt.Buttonanzahl)
 			{
 				if (this.Spielfeld[i])
 				{
-					num++;
+					anzahlFelder++;
 				}
 				i++;
 			}
@@ -272,15 +272,15 @@ namespace Hexia
 				if (this.Koord[j].X >= this.Button_X_min && this.Koord[j].X <= this.Button_X_max && this.Koord[j].LoruX >= this.Button_LoruX_min && this.Koord[j].LoruX <= this.Button_LoruX_max && this.Koord[j].LuroX >= this.Button_LuroX_min && this.Koord[j].LuroX <= this.Button_LuroX_max && j % 2 == 0)
 				{
 					bool[] array = this.FigurButtonInMitteWabe(this.Koord[j].Button);
-					num2 = 0;
+					anzahlVerschoben = 0;
 					for (int k = 0; k < Welt.Buttonanzahl; k++)
 					{
 						if (array[k])
 						{
-							num2++;
+							anzahlVerschoben++;
 						}
 					}
-					if (num == num2)
+					if (anzahlFelder == anzahlVerschoben)
 					{
 						bool[] figur = this.Drehung180(array);
 						if (this.FigurenGleich(array, figur))
@@ -378,21 +378,21 @@ namespace Hexia
 		public bool[] Drehung60(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
+			int sextant = 0;
+			int radius = 0;
+			int nummer = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
 				if (Figur[i])
 				{
-					num = this.Koord[i].WabeSextant;
-					num2 = this.Koord[i].WabeRadius;
-					num3 = this.Koord[i].WabeNummer;
-					if (num != 6)
+					sextant = this.Koord[i].WabeSextant;
+					radius = this.Koord[i].WabeRadius;
+					nummer = this.Koord[i].WabeNummer;
+					if (sextant != 6)
 					{
 						for (int j = 0; j < Welt.Buttonanzahl; j++)
 						{
-							if (this.Koord[j].WabeSextant == num + 1 && this.Koord[j].WabeRadius == num2 && this.Koord[j].WabeNummer == num3)
+							if (this.Koord[j].WabeSextant == sextant + 1 && this.Koord[j].WabeRadius == radius && this.Koord[j].WabeNummer == nummer)
 							{
 								array[j] = true;
 							}
@@ -402,7 +402,7 @@ namespace Hexia
 					{
 						for (int k = 0; k < Welt.Buttonanzahl; k++)
 						{
-							if (this.Koord[k].WabeSextant == 1 && this.Koord[k].WabeRadius == num2 && this.Koord[k].WabeNummer == num3)
+							if (this.Koord[k].WabeSextant == 1 && this.Koord[k].WabeRadius == radius && this.Koord[k].WabeNummer == nummer)
 							{
 								array[k] = true;
 							}
@@ -416,41 +416,41 @@ namespace Hexia
 		public bool[] Drehung120_wabe(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
+			int sextant = 0;
+			int radius = 0;
+			int nummer = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
 				if (Figur[i])
 				{
-					num = this.Koord[i].WabeSextant;
-					num2 = this.Koord[i].WabeRadius;
-					num3 = this.Koord[i].WabeNummer;
-					if (num != 5 || num != 6)
+					sextant = this.Koord[i].WabeSextant;
+					radius = this.Koord[i].WabeRadius;
+					nummer = this.Koord[i].WabeNummer;
+					if (sextant != 5 || sextant != 6)
 					{
 						for (int j = 0; j < Welt.Buttonanzahl; j++)
 						{
-							if (this.Koord[j].WabeSextant == num + 2 && this.Koord[j].WabeRadius == num2 && this.Koord[j].WabeNummer == num3)
+							if (this.Koord[j].WabeSextant == sextant + 2 && this.Koord[j].WabeRadius == radius && this.Koord[j].WabeNummer == nummer)
 							{
 								array[j] = true;
 							}
 						}
 					}
-					if (num == 5)
+					if (sextant == 5)
 					{
 						for (int k = 0; k < Welt.Buttonanzahl; k++)
 						{
-							if (this.Koord[k].WabeSextant == 1 && this.Koord[k].WabeRadius == num2 && this.Koord[k].WabeNummer == num3)
+							if (this.Koord[k].WabeSextant == 1 && this.Koord[k].WabeRadius == radius && this.Koord[k].WabeNummer == nummer)
 							{
 								array[k] = true;
 							}
 						}
 					}
-					if (num == 6)
+					if (sextant == 6)
 					{
 						for (int l = 0; l < Welt.Buttonanzahl; l++)
 						{
-							if (this.Koord[l].WabeSextant == 2 && this.Koord[l].WabeRadius == num2 && this.Koord[l].WabeNummer == num3)
+							if (this.Koord[l].WabeSextant == 2 && this.Koord[l].WabeRadius == radius && this.Koord[l].WabeNummer == nummer)
 							{
 								array[l] = true;
 							}
@@ -464,51 +464,51 @@ namespace Hexia
 		public bool[] Drehung180(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
+			int sextant = 0;
+			int radius = 0;
+			int nummer = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
 				if (Figur[i])
 				{
-					num = this.Koord[i].WabeSextant;
-					num2 = this.Koord[i].WabeRadius;
-					num3 = this.Koord[i].WabeNummer;
-					if (num == 1 || num == 2 || num == 3)
+					sextant = this.Koord[i].WabeSextant;
+					radius = this.Koord[i].WabeRadius;
+					nummer = this.Koord[i].WabeNummer;
+					if (sextant == 1 || sextant == 2 || sextant == 3)
 					{
 						for (int j = 0; j < Welt.Buttonanzahl; j++)
 						{
-							if (this.Koord[j].WabeSextant == num + 3 && this.Koord[j].WabeRadius == num2 && this.Koord[j].WabeNummer == num3)
+							if (this.Koord[j].WabeSextant == sextant + 3 && this.Koord[j].WabeRadius == radius && this.Koord[j].WabeNummer == nummer)
 							{
 								array[j] = true;
 							}
 						}
 					}
-					if (num == 4)
+					if (sextant == 4)
 					{
 						for (int k = 0; k < Welt.Buttonanzahl; k++)
 						{
-							if (this.Koord[k].WabeSextant == 1 && this.Koord[k].WabeRadius == num2 && this.Koord[k].WabeNummer == num3)
+							if (this.Koord[k].WabeSextant == 1 && this.Koord[k].WabeRadius == radius && this.Koord[k].WabeNummer == nummer)
 							{
 								array[k] = true;
 							}
 						}
 					}
-					if (num == 5)
+					if (sextant == 5)
 					{
 						for (int l = 0; l < Welt.Buttonanzahl; l++)
 						{
-							if (this.Koord[l].WabeSextant == 2 && this.Koord[l].WabeRadius == num2 && this.Koord[l].WabeNummer == num3)
+							if (this.Koord[l].WabeSextant == 2 && this.Koord[l].WabeRadius == radius && this.Koord[l].WabeNummer == nummer)
 							{
 								array[l] = true;
 							}
 						}
 					}
-					if (num == 6)
+					if (sextant == 6)
 					{
 						for (int m = 0; m < Welt.Buttonanzahl; m++)
 						{
-							if (this.Koord[m].WabeSextant == 3 && this.Koord[m].WabeRadius == num2 && this.Koord[m].WabeNummer == num3)
+							if (this.Koord[m].WabeSextant == 3 && this.Koord[m].WabeRadius == radius && this.Koord[m].WabeNummer == nummer)
 							{
 								array[m] = true;
 							}
@@ -522,19 +522,19 @@ namespace Hexia
 		public bool[] Drehung180_1(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
-			int num = 0;
-			int num2 = 0;
+			int zeile = 0;
+			int spalte = 0;
 			if ((this.Button_Y_max - this.Button_Y_min) % 2 == 0 && (this.Button_X_max - this.Button_X_min) % 2 == 1)
 			{
 				for (int i = 0; i < Welt.Buttonanzahl; i++)
 				{
 					if (this.Spielfeld[i])
 					{
-						num = this.Button_X_max + this.Button_X_min - this.Koord[i].X;
-						num2 = this.Button_Y_max + this.Button_Y_min - this.Koord[i].Y;
+						zeile = this.Button_X_max + this.Button_X_min - this.Koord[i].X;
+						spalte = this.Button_Y_max + this.Button_Y_min - this.Koord[i].Y;
 						for (int j = 0; j < Welt.Buttonanzahl; j++)
 						{
-							if (this.Koord[j].Y == num2 && this.Koord[j].X == num)
+							if (this.Koord[j].Y == spalte && this.Koord[j].X == zeile)
 							{
 								array[j] = true;
 							}
@@ -549,17 +549,17 @@ namespace Hexia
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
 			if ((this.Button_X_max - this.Button_X_min + this.Button_Y_max - this.Button_Y_min) % 2 == 0) return array;
-			int num = 0;
-			int num2 = 0;
+			int zeile = 0;
+			int spalte = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
 				if (this.Spielfeld[i])
 				{
-					num = this.Button_X_max + this.Button_X_min - this.Koord[i].X;
-					num2 = this.Button_Y_max + this.Button_Y_min - this.Koord[i].Y;
+					zeile = this.Button_X_max + this.Button_X_min - this.Koord[i].X;
+					spalte = this.Button_Y_max + this.Button_Y_min - this.Koord[i].Y;
 					for (int j = 0; j < Welt.Buttonanzahl; j++)
 					{
-						if (this.Koord[j].Y == num2 && this.Koord[j].X == num)
+						if (this.Koord[j].Y == spalte && this.Koord[j].X == zeile)
 						{
 							array[j] = true;
 						}
@@ -572,31 +572,31 @@ namespace Hexia
 		public bool[] Drehung120_dreieck1(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
+			int tritant = 0;
+			int radius = 0;
+			int nummer = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
 				if (Figur[i])
 				{
-					num = this.Koord[i].Dreieck1Tritant;
-					num2 = this.Koord[i].Dreieck1Radius;
-					num3 = this.Koord[i].Dreieck1Nummer;
-					if (num == 1 || num == 2)
+					tritant = this.Koord[i].Dreieck1Tritant;
+					radius = this.Koord[i].Dreieck1Radius;
+					nummer = this.Koord[i].Dreieck1Nummer;
+					if (tritant == 1 || tritant == 2)
 					{
 						for (int j = 0; j < Welt.Buttonanzahl; j++)
 						{
-							if (this.Koord[j].Dreieck1Tritant == num + 1 && this.Koord[j].Dreieck1Radius == num2 && this.Koord[j].Dreieck1Nummer == num3)
+							if (this.Koord[j].Dreieck1Tritant == tritant + 1 && this.Koord[j].Dreieck1Radius == radius && this.Koord[j].Dreieck1Nummer == nummer)
 							{
 								array[j] = true;
 							}
 						}
 					}
-					if (num == 3)
+					if (tritant == 3)
 					{
 						for (int k = 0; k < Welt.Buttonanzahl; k++)
 						{
-							if (this.Koord[k].Dreieck1Tritant == 1 && this.Koord[k].Dreieck1Radius == num2 && this.Koord[k].Dreieck1Nummer == num3)
+							if (this.Koord[k].Dreieck1Tritant == 1 && this.Koord[k].Dreieck1Radius == radius && this.Koord[k].Dreieck1Nummer == nummer)
 							{
 								array[k] = true;
 							}
@@ -610,31 +610,31 @@ namespace Hexia
 		public bool[] Drehung120_dreieck2(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
+			int tritant = 0;
+			int radius = 0;
+			int nummer = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
 				if (Figur[i])
 				{
-					num = this.Koord[i].Dreieck2Tritant;
-					num2 = this.Koord[i].Dreieck2Radius;
-					num3 = this.Koord[i].Dreieck2Nummer;
-					if (num == 1 || num == 2)
+					tritant = this.Koord[i].Dreieck2Tritant;
+					radius = this.Koord[i].Dreieck2Radius;
+					nummer = this.Koord[i].Dreieck2Nummer;
+					if (tritant == 1 || tritant == 2)
 					{
 						for (int j = 0; j < Welt.Buttonanzahl; j++)
 						{
-							if (this.Koord[j].Dreieck2Tritant == num + 1 && this.Koord[j].Dreieck2Radius == num2 && this.Koord[j].Dreieck2Nummer == num3)
+							if (this.Koord[j].Dreieck2Tritant == tritant + 1 && this.Koord[j].Dreieck2Radius == radius && this.Koord[j].Dreieck2Nummer == nummer)
 							{
 								array[j] = true;
 							}
 						}
 					}
-					if (num == 3)
+					if (tritant == 3)
 					{
 						for (int k = 0; k < Welt.Buttonanzahl; k++)
 						{
-							if (this.Koord[k].Dreieck2Tritant == 1 && this.Koord[k].Dreieck2Radius == num2 && this.Koord[k].Dreieck2Nummer == num3)
+							if (this.Koord[k].Dreieck2Tritant == 1 && this.Koord[k].Dreieck2Radius == radius && this.Koord[k].Dreieck2Nummer == nummer)
 							{
 								array[k] = true;
 							}
@@ -649,15 +649,15 @@ namespace Hexia
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
 			if ((this.Button_X_max - this.Button_X_min) % 2 == 0) return array;
-			int num = 0;
+			int zeile = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
 				if (this.Spielfeld[i])
 				{
-					num = this.Button_X_max + this.Button_X_min - this.Koord[i].X;
+					zeile = this.Button_X_max + this.Button_X_min - this.Koord[i].X;
 					for (int j = 0; j < Welt.Buttonanzahl; j++)
 					{
-						if (this.Koord[j].X == num && this.Koord[j].Y == this.Koord[i].Y)
+						if (this.Koord[j].X == zeile && this.Koord[j].Y == this.Koord[i].Y)
 						{
 							array[j] = true;
 						}
@@ -670,17 +670,17 @@ namespace Hexia
 		public bool[] Spiegel30(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
-			int num = 0;
+			int luroY = 0;
 			if ((this.Button_LuroY_max - this.Button_LuroY_min) % 2 == 0)
 			{
 				for (int i = 0; i < Welt.Buttonanzahl; i++)
 				{
 					if (this.Spielfeld[i])
 					{
-						num = this.Button_LuroY_max + this.Button_LuroY_min - this.Koord[i].LuroY;
+						luroY = this.Button_LuroY_max + this.Button_LuroY_min - this.Koord[i].LuroY;
 						for (int j = 0; j < Welt.Buttonanzahl; j++)
 						{
-							if (this.Koord[j].LuroY == num && this.Koord[j].LuroX == this.Koord[i].LuroX)
+							if (this.Koord[j].LuroY == luroY && this.Koord[j].LuroX == this.Koord[i].LuroX)
 							{
 								array[j] = true;
 							}
@@ -695,15 +695,15 @@ namespace Hexia
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
 			if ((this.Button_LoruX_max - this.Button_LoruX_min) % 2 == 0) return array;
-			int num = 0;
+			int loruX = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
 				if (this.Spielfeld[i])
 				{
-					num = this.Button_LoruX_max + this.Button_LoruX_min - this.Koord[i].LoruX;
+					loruX = this.Button_LoruX_max + this.Button_LoruX_min - this.Koord[i].LoruX;
 					for (int j = 0; j < Welt.Buttonanzahl; j++)
 					{
-						if (this.Koord[j].LoruX == num && this.Koord[j].LoruY == this.Koord[i].LoruY)
+						if (this.Koord[j].LoruX == loruX && this.Koord[j].LoruY == this.Koord[i].LoruY)
 						{
 							array[j] = true;
 						}
@@ -716,17 +716,17 @@ namespace Hexia
 		public bool[] Spiegel90(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
-			int num = 0;
+			int spalte = 0;
 			if ((this.Button_Y_max - this.Button_Y_min) % 2 == 0)
 			{
 				for (int i = 0; i < Welt.Buttonanzahl; i++)
 				{
 					if (this.Spielfeld[i])
 					{
-						num = this.Button_Y_max + this.Button_Y_min - this.Koord[i].Y;
+						spalte = this.Button_Y_max + this.Button_Y_min - this.Koord[i].Y;
 						for (int j = 0; j < Welt.Buttonanzahl; j++)
 						{
-							if (this.Koord[j].Y == num && this.Koord[j].X == this.Koord[i].X)
+							if (this.Koord[j].Y == spalte && this.Koord[j].X == this.Koord[i].X)
 							{
 								array[j] = true;
 							}
@@ -741,15 +741,15 @@ namespace Hexia
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
 			if ((this.Button_LuroX_max - this.Button_LuroX_min) % 2 == 0) return array;
-			int num = 0;
+			int luroX = 0;
 			for (int i = 0; i < Welt.Buttonanzahl; i++)
 			{
 				if (this.Spielfeld[i])
 				{
-					num = this.Button_LuroX_max + this.Button_LuroX_min - this.Koord[i].LuroX;
+					luroX = this.Button_LuroX_max + this.Button_LuroX_min - this.Koord[i].LuroX;
 					for (int j = 0; j < Welt.Buttonanzahl; j++)
 					{
-						if (this.Koord[j].LuroX == num && this.Koord[j].LuroY == this.Koord[i].LuroY)
+						if (this.Koord[j].LuroX == luroX && this.Koord[j].LuroY == this.Koord[i].LuroY)
 						{
 							array[j] = true;
 						}
@@ -762,17 +762,17 @@ namespace Hexia
 		public bool[] Spiegel150(bool[] Figur)
 		{
 			bool[] array = new bool[Welt.Buttonanzahl];
-			int num = 0;
+			int loruY = 0;
 			if ((this.Button_LoruY_max - this.Button_LoruY_min) % 2 == 0)
 			{
 				for (int i = 0; i < Welt.Buttonanzahl; i++)
 				{
 					if (this.Spielfeld[i])
 					{
-						num = this.Button_LoruY_max + this.Button_LoruY_min - this.Koord[i].LoruY;
+						loruY = this.Button_LoruY_max + this.Button_LoruY_min - this.Koord[i].LoruY;
 						for (int j = 0; j < Welt.Buttonanzahl; j++)
 						{
-							if (this.Koord[j].LoruY == num && this.Koord[j].LoruX == this.Koord[i].LoruX)
+							if (this.Koord[j].LoruY == loruY && this.Koord[j].LoruX == this.Koord[i].LoruX)
 							{
 								array[j] = true;
 							}
@@ -786,11 +786,11 @@ namespace Hexia
 		public int ButtonVerschieben(int button, int x, int y)
 		{
 			int result = 0;
-			int num = this.Koord[button - 1].X + x;
-			int num2 = this.Koord[button - 1].Y + y;
-			if (num > 0 && num < Welt.Zeilenanzahl + 1 && num2 > 0 && num2 < Welt.Spaltenanzahl + 1)
+			int zeile = this.Koord[button - 1].X + x;
+			int spalte = this.Koord[button - 1].Y + y;
+			if (zeile > 0 && zeile < Welt.Zeilenanzahl + 1 && spalte > 0 && spalte < Welt.Spaltenanzahl + 1)
 			{
-				result = num2 + (num - 1) * Welt.Spaltenanzahl;
+				result = spalte + (zeile - 1) * Welt.Spaltenanzahl;
 			}
 			return result;
 		}
@@ -864,13 +864,13 @@ namespace Hexia
 		public int[] sortstring(int i)
 		{
 			int[] result = new int[12];
-			int num = 1;
+			int nummer = 1;
 			for (int j = 0; j < 12; j++)
 			{
 				if (Convert.ToInt32(this.bin[i][j].ToString()) == 1)
 				{
-					result[j] = num;
-					num++;
+					result[j] = nummer;
+					nummer++;
 				}
 			}
 			return result;
@@ -1002,7 +1002,7 @@ namespace Hexia
 		private void nueberk11()
 		{
 			this.bin = new string[12];
-			int num = 0;
+			int anzahl = 0;
 			string[] array = new string[4096];
 			for (int i = 0; i < 4096; i++)
 			{
@@ -1012,8 +1012,8 @@ namespace Hexia
 			{
 				if (array[j].Count((char c) => c == '1') == 11)
 				{
-					this.bin[num] = array[j];
-					num++;
+					this.bin[anzahl] = array[j];
+					anzahl++;
 				}
 			}
 			for (int k = 0; k < this.bin.Length; k++)
@@ -1029,14 +1029,14 @@ namespace Hexia
 		{
 			this.Buttonnummern = new int[66];
 			this.ButtonnummernReverse = new int[Welt.Buttonanzahl];
-			int num = 0;
+			int k = 0;
 			for (int i = 0; i < Welt.Zeilenanzahl * Welt.Spaltenanzahl; i++)
 			{
-				if (this.Spielfeld[i] && num < 66)
+				if (this.Spielfeld[i] && k < 66)
 				{
-					this.Buttonnummern[num] = i;
-					this.ButtonnummernReverse[i] = num;
-					num++;
+					this.Buttonnummern[k] = i;
+					this.ButtonnummernReverse[i] = k;
+					k++;
 				}
 			}
 		}
