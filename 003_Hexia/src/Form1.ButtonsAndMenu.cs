@@ -72,7 +72,7 @@ namespace Hexia
         {
             // Index i of Spielfeld becomes character i of the file.
             string buffer = "";
-            for (int i = 0; i < 400; i++ )
+            for (int i = 0; i < Welt.Buttonanzahl; i++ )
             {
                 if (Spielfeld[i] == true)
                     buffer += "1";
@@ -108,7 +108,7 @@ namespace Hexia
                 if (buffer.Length == 400) //Überprüfung korrektes Dateiformat 400 Zeichen
                 {
                     clear(); //komplette Figur löschen
-                    for (int i = 0; i < 400; i++) //einlesen der Figur im Bool Array Spielfeld
+                    for (int i = 0; i < Welt.Buttonanzahl; i++) //einlesen der Figur im Bool Array Spielfeld
                     {
                         // Any character other than '1', not only '0', leaves the cell unset.
                         if (buffer[i].ToString().Equals("1"))

@@ -79,8 +79,8 @@ namespace Hexia
         public Form1()
         {
             InitializeComponent();
-            Spielfeld = new bool[400];
-            Koord = new Koordinaten[400];
+            Spielfeld = new bool[Welt.Buttonanzahl];
+            Koord = new Koordinaten[Welt.Buttonanzahl];
             LoesenIstFertig = true;
         }
 

@@ -802,7 +802,7 @@ namespace Hexia
 			{
 				if (this.Spielfeld[i])
 				{
-					if (this.ButtonVerschieben(i + 1, x, y) - 1 >= 0 && this.ButtonVerschieben(i + 1, x, y) - 1 < 401)
+					if (this.ButtonVerschieben(i + 1, x, y) - 1 >= 0 && this.ButtonVerschieben(i + 1, x, y) - 1 < Welt.Buttonanzahl + 1)
 					{
 						array[this.ButtonVerschieben(i + 1, x, y) - 1] = true;
 					}
