@@ -878,8 +878,7 @@ namespace Hexia
 
 		public void angezeigenLoesung(int i)
 		{
-			int anzahlGesetzterFelder = this.AnzahlGesetzterFelder;
-			switch (anzahlGesetzterFelder)
+			switch (this.AnzahlGesetzterFelder)
 			{
 			case 12:
 				this.LoesungAnzeigen2(i);
