@@ -373,8 +373,7 @@ namespace Tetra
             }
         }
         /// <summary>
-        /// button566 stands for index 565, the one handler where the button number and the array
-        /// index are written with the same digits but still differ by one.
+        /// button566 stands for index 565.
         /// </summary>
         private void button566_Click(object sender, EventArgs e)
         {
@@ -610,8 +609,8 @@ namespace Tetra
             }
         }
         /// <summary>
-        /// button570 stands for index 569, the last cell in this file. Indices 555 to 569 are
-        /// fifteen consecutive cells, each with its own handler.
+        /// button570 stands for index 569, the last cell in this file. Indices 559 to 569 are
+        /// eleven consecutive cells, each with its own handler.
         /// </summary>
         private void button570_Click(object sender, EventArgs e)
         {

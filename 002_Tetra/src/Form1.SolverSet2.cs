@@ -331,7 +331,7 @@ namespace Tetra
                 for (int j = 0; j < 2; j++)
                 {
                     // The slot stored is 1 or 2, the column that sortId chose, not the piece's Id
-                    // in 1..10.
+                    // in 1..15.
                     if (Matrix[LoesungenNode[i].row, j] == 1)
                     {
                         stein.Id = j + 1;

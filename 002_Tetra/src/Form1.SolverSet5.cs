@@ -178,7 +178,7 @@ namespace Tetra
                         row2[cur] = bot[j];
                         cur++;
                         // row is used as the node count on headers but as the matrix row index on
-                        // data nodes; GetShortestColumn presumably reads the header count.
+                        // data nodes; GetShortestColumn reads the header count.
                         Header[j + 1].row++;
                         dicht++;
                     }

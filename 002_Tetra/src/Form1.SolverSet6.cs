@@ -285,7 +285,7 @@ namespace Tetra
                     solve6();
 
                     // Uncover by walking left, the reverse of the order used to cover. Dancing
-                    // links only restores the links correctly if undo mirrors do.
+                    // links only restores the links correctly if the undo mirrors the cover.
                     for (Node j = r.left; j != r; j = j.left)
                     {
                         Header[j.col].restore(Header);
@@ -327,7 +327,7 @@ namespace Tetra
 
                 for (int j = 0; j < 6; j++)
                 {
-                    // j is the piece column 0-5 from sortId, not the original Id 1-10. Stein1 to
+                    // j is the piece column 0-5 from sortId, not the original Id 1-15. Stein1 to
                     // Stein6 are therefore ordered by column position within the current mask.
                     if (Matrix[LoesungenNode[i].row, j] == 1)
                     {

@@ -319,7 +319,7 @@ namespace Tetra
                     if (Matrix[LoesungenNode[j].row, k] == 1)
                     {
                         // This Id is the sorted column from 1 to 7 that sortId assigned, not the
-                        // piece Id from 1 to 10.
+                        // piece Id from 1 to 15.
                         Steinneu.Id = k + 1;
                     }
                 }

@@ -296,8 +296,8 @@ namespace Tetra
         }
 
         /// <summary>
-        /// Same toggle as button404_Click. button410 maps to Spielfeld[409], so the three-digit
-        /// button number and the index differ by one, not by a tens digit.
+        /// Same toggle as button404_Click. button410 maps to Spielfeld[409], one below its
+        /// button number like every other cell.
         /// </summary>
         private void button410_Click(object sender, EventArgs e)
         {

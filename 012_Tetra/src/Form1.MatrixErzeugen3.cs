@@ -634,7 +634,7 @@ namespace Tetra {
                         // 1-based too, hence the second − 1. For example, if sortId[0] held 1, the
                         // entries with Id 1 would write column 0. Each row gets exactly one 1
                         // here, whatever the entry's six cells are.
-                        Matrix[AnzahlZeilen, sortId[zuLegendeSteine[n].Id - 1] - 1] = 1;  // die ersten 15 Spalten
+                        Matrix[AnzahlZeilen, sortId[zuLegendeSteine[n].Id - 1] - 1] = 1;  // die ersten 3 Spalten
 
                         // Cell columns. ButtonW is a 1-based button number, so ButtonW − 1 indexes
                         // ButtonnummernReverse. The mapped value is shifted by 3: a mapped 0 lands

@@ -24,7 +24,7 @@ namespace Tetra
             // Every call builds all 286 Stein objects afresh. The first argument is the id that
             // the selection below compares with Id, and the other twelve arguments come in six
             // pairs. Entries of one id sit together, in ascending id order. Id 1 has 2 entries,
-            // ids 2 to 9 and 12 to 14 have 24 each, id 10 has 8, and ids 11 and 15 have 12 each.
+            // ids 2 to 7, 9 and 12 to 14 have 24 each, id 10 has 8, and ids 8, 11 and 15 have 12 each.
             Stein stein1 = new Stein(1, 1, 1, 1, 2, 1, 3, 1, 4, 1, 5, 1, 6);
             Stein stein2 = new Stein(1, 2, 1, 2, 2, 2, 3, 2, 4, 2, 5, 2, 6);
             Stein stein3 = new Stein(2, 1, 1, 1, 2, 1, 3, 1, 6, 2, 1, 2, 6);
@@ -317,8 +317,8 @@ namespace Tetra
             // call above adds nothing on its own.
             List<Stein> steinBlock;
             // The two-sided list holds all 286 entries. The one-sided list keeps only the first
-            // half of each id's block for ids 2 to 10 and 12 to 14 (12 of 24, or 4 of 8 for id
-            // 10), and keeps ids 1, 11 and 15 whole, giving 162 entries. Both lists stay in
+            // half of each id's block for ids 2 to 7, 9, 10 and 12 to 14 (12 of 24, or 4 of 8 for
+            // id 10), and keeps ids 1, 8, 11 and 15 whole, giving 162 entries. Both lists stay in
             // ascending order.
             if (radioButtondoppelseitig.Checked)
             {

@@ -68,7 +68,7 @@ namespace Tetra
                 string s = File.ReadAllText(FileDialog.FileName);
                 
                 // SpeichernUnter writes one character per cell followed by WriteLine's line break,
-                // "\r\n" on Windows and "\n" elsewhere, so without it a file it saved has exactly
+                // "\r\n" on Windows and "\n" elsewhere. With that break trimmed, a saved file has exactly
                 // Buttonanzahl characters. Any other length is rejected as a whole.
                 if (s.TrimEnd('\r', '\n').Length == Welt.Buttonanzahl)
                 {

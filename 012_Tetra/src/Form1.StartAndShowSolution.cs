@@ -153,7 +153,7 @@ namespace Tetra
                 else
                 {
                     MessageBox.Show(" Die Anzahl gesetzter Felder muss 90, 84, 78, 72, 66, 60 oder 54 oder 48 oder 42 oder 36  oder 30 oder 24 oder 18 oder 12 betragen!");
-                    // The board is cleared and no solve starts.
+                    // The board is only repainted from Spielfeld, and no solve starts.
                     clear2(); //bei fehlermeldung clear
                     return;
                 }
