@@ -32,14 +32,14 @@ namespace Tetra
 
             // Fills bin once per run with the 105 pair strings the loop below walks through.
             nueberk2();
-            for (int zaebable = 0; zaebable < bin.Length; zaebable++)
+            for (int binzaehler = 0; binzaehler < bin.Length; binzaehler++)
             {
                 // sortId is used in MatrixErzeugen2 to place each chosen piece Id in matrix column
                 // 0 or 1.
-                sortId = sortstring(zaebable);
+                sortId = sortstring(binzaehler);
                 // The matrix and the node grid are rebuilt from scratch for each pair, because
                 // solve2 works only on the current pair's links.
-                MatrixErzeugen2(zaebable);
+                MatrixErzeugen2(binzaehler);
                 knotenErzeugen2();
                 solve2();
                 // Stop is set while solve2 hands control back through Application.DoEvents;
@@ -100,9 +100,9 @@ namespace Tetra
             // All numbers below 2^15, so every pair of the fifteen positions occurs exactly once.
             string[] nummBin = new string[32768];
 
-            for (int zaeble = 0; zaeble < 32768; zaeble++)
+            for (int zahl = 0; zahl < 32768; zahl++)
             {
-                nummBin[zaeble] = Convert.ToString(zaeble, 2);
+                nummBin[zahl] = Convert.ToString(zahl, 2);
             }
 
             // The scan runs from low to high numbers, so bin[0] is "000000000000011", which is pieces 14

@@ -117,17 +117,17 @@ namespace Tetra
         	// a column. Any marked cell beyond the 18th is ignored.
         	Buttonnummern=new int[18];
         	ButtonnummernReverse=new int[Welt.Buttonanzahl];
-        	int ware=0;
+        	int buttonzaehler=0;
         	// Buttonnummern maps column index to field index and ButtonnummernReverse maps back.
         	// Unmarked cells keep 0 in the reverse table, so only cells checked by SteinIstInFigur
         	// may be looked up.
         	for(int i=0; i<Welt.Zeilenanzahl*Welt.Spaltenanzahl; i++)
         	{
-        		if(Spielfeld[i]==true&&ware<=17)
+        		if(Spielfeld[i]==true&&buttonzaehler<=17)
         		{
-        			Buttonnummern[ware]=i;
-        			ButtonnummernReverse[i]=ware;
-            		ware++;
+        			Buttonnummern[buttonzaehler]=i;
+        			ButtonnummernReverse[i]=buttonzaehler;
+            		buttonzaehler++;
         		}
         	}
         }
@@ -141,7 +141,7 @@ namespace Tetra
 			// node[i] is the current bottom of column i. New nodes are appended below it, so each
 			// column keeps the row order of Matrix.
 			Node[] node = new Node[21];
-			int ware=0;
+			int knotenanzahl=0;
 			for(int i=0; i<22; i++)
 			{
 				Header[i]=new Node();
@@ -164,7 +164,7 @@ namespace Tetra
 				// Every row has exactly seven 1s, one piece column and six cells, so ten slots are
 				// enough. The nodes are linked into a circular ring in column order.
 				Node[] ea=new Node[10];
-				ware=0;
+				knotenanzahl=0;
 				for(int i=0; i<21; i++)
 				{
 					if(Matrix[j,i]==1)
@@ -177,16 +177,16 @@ namespace Tetra
 						// The row field of a header counts its column's nodes. GetShortestColumn
 						// can use it to choose the column with the fewest candidates.
 						Header[i+1].row++;
-						ware++;
+						knotenanzahl++;
 					}
 				}
-				for(int i=0; i<ware-1; i++)
+				for(int i=0; i<knotenanzahl-1; i++)
 				{
 					ea[i].right=ea[i+1];
 					ea[i+1].left=ea[i];
 				}
-				ea[0].left=ea[ware-1];
-				ea[ware-1].right=ea[0];
+				ea[0].left=ea[knotenanzahl-1];
+				ea[knotenanzahl-1].right=ea[0];
 			}
         }
         public void solve3()
