@@ -12,24 +12,24 @@ namespace Tetra
         /// </summary>
         public void knotenErzeugen9()
         {
-            this.Header = new Node[0x40];
-            Node[] letzteKnoten = new Node[0x3f];
+            this.Header = new Node[64];
+            Node[] letzteKnoten = new Node[63];
             int anzahl = 0;
-            for (int i = 0; i < 0x40; i++)
+            for (int i = 0; i < 64; i++)
             {
                 this.Header[i] = new Node();
                 this.Header[i].col = i;
             }
             // The header list is a circular doubly linked ring that runs through the root, so a
             // search loop ends when it gets back to Header[0].
-            this.Header[0].left = this.Header[0x3f];
-            this.Header[0x3f].right = this.Header[0];
-            for (int j = 0; j < 0x3f; j++)
+            this.Header[0].left = this.Header[63];
+            this.Header[63].right = this.Header[0];
+            for (int j = 0; j < 63; j++)
             {
                 this.Header[j].right = this.Header[j + 1];
                 this.Header[j + 1].left = this.Header[j];
             }
-            for (int k = 0; k < 0x3f; k++)
+            for (int k = 0; k < 63; k++)
             {
                 // Tracks the lowest node in each column so that new row nodes are appended at the
                 // bottom. This keeps column order equal to row order.
@@ -42,7 +42,7 @@ namespace Tetra
                 // columns, which is 7 ones.
                 Node[] zeilenKnoten = new Node[10];
                 anzahl = 0;
-                for (int n = 0; n < 0x3f; n++)
+                for (int n = 0; n < 63; n++)
                 {
                     if (this.Matrix[m, n] == 1)
                     {
@@ -81,7 +81,7 @@ namespace Tetra
             {
                 // Only the first 1000 solutions are stored, to match the size of the Loesung9
                 // storage. The count itself keeps going past that.
-                if (this.AnzahlLoesungen < 0x3e8)
+                if (this.AnzahlLoesungen < 1000)
                 {
                     this.LoesungSpeichern9(this.AnzahlLoesungen);
                 }
@@ -167,7 +167,7 @@ namespace Tetra
                         stein.Id = k + 1;
                     }
                 }
-                for (int m = 9; m < 0x3f; m++)
+                for (int m = 9; m < 63; m++)
                 {
                     if (this.Matrix[this.LoesungenNode[j].row, m] == 1)
                     {
