@@ -104,7 +104,7 @@ namespace Pentomino3D_DLX
             //Wählen die erste "unfreie" Spalte (Verzweigung).
             if (GetShortestColumn(Header[0]) != 0)
             {
-                //Sucht die kürzeste Spalte, aber ignoriert Spalten ohne Knoten.
+                //Sucht die Spalte mit den wenigsten Knoten.
                 Node column = Header[GetShortestColumn(Header[0])];
                 // The chosen column is covered before its rows are tried, so it cannot be picked
                 // again deeper down.
@@ -119,7 +119,7 @@ namespace Pentomino3D_DLX
                     // partial cover. With eight pieces a full cover is exactly eight rows,
                     // matching the array size.
                     i1++;
-                    //Von diesem Stein - Knoten aus rechts die Felder den den furtiv sind, mit einem Drachen auf "on vacant" überkleben.
+                    //Von diesem Knoten aus nach rechts die übrigen Spalten der gewählten Zeile abdecken (remove).
                     for (Node fc = bl.right; fc != bl; fc = fc.right)
                     {
                         // Covers every other column of the chosen row, in left-to-right order.
@@ -130,7 +130,7 @@ namespace Pentomino3D_DLX
                     // after the current piece choice has been searched to the end.
                     solve8();          //Rekursiv in diese Methode springen.
 
-                    //Drachen entfernen (restore).
+                    //Die Spalten wieder aufdecken (restore).
                     for (Node fc = bl.left; fc != bl; fc = fc.left)
                     {
                          // Uncovering must run right-to-left, the reverse of covering, so each
