@@ -265,7 +265,7 @@ namespace Pentomino3D_DLX
 				matrixErzeugen11(i);
 				knotenErzeugen11();
 				solve11();
-				// Stop is looked at only after the search for a whole subset has returned.
+				// After a stop solve11 has unwound early; the remaining subsets are skipped.
 				if (Stop==true)
 				{
 					break;

@@ -90,7 +90,7 @@ namespace Pentomino3D_DLX
                 AnzahlLoesungen++;
                 lblLoesungenGefunden.Text = AnzahlLoesungen.ToString();
                 // Processes pending window messages so the counter repaints and button clicks are
-                // handled. Stop itself is only checked between arrangements in LoesungErrechnen2.
+                // handled. Once Stop is set, GetShortestColumn returns 0 and solve2 unwinds.
                 Application.DoEvents();
             }
 
@@ -222,7 +222,7 @@ namespace Pentomino3D_DLX
                 matrixErzeugen2(i);
                 knotenErzeugen2();
                 solve2();
-                // Stop is only honoured here, after a whole arrangement has been searched.
+                // After a stop solve2 has unwound early; the remaining arrangements are skipped.
                 if (Stop == true)
                 {
                     break;

@@ -97,8 +97,8 @@ namespace Pentomino3D_DLX
                 }
                 AnzahlLoesungen = AnzahlLoesungen + 1;              
                 lblLoesungenGefunden.Text = (AnzahlLoesungen).ToString();                
-                // Lets the STOP button and the count label react during the long search; the Stop
-                // flag is only checked after solve3 returns.
+                // Lets the STOP button and the count label react during the long search; once Stop
+                // is set, GetShortestColumn returns 0 and solve3 unwinds.
                 Application.DoEvents();                
             }
             if (GetShortestColumn(Header[0]) != 0)

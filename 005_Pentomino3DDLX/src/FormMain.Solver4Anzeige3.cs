@@ -85,7 +85,7 @@ namespace Pentomino3D_DLX
                 lblLoesungenGefunden.Text = AnzahlLoesungen.ToString();
 
                 // Lets the form handle clicks while the search runs. This is how a STOP click can
-                // set Stop, which is only checked after solve4 returns to LoesungErrechnen4.
+                // set Stop; GetShortestColumn then returns 0 and solve4 unwinds.
                 Application.DoEvents();
             }
             // finden des kürzesten Spaltenstücks
@@ -200,7 +200,7 @@ namespace Pentomino3D_DLX
 
         }
         /// <summary>
-        /// Runs one search per pattern in bin and stops after the current pattern once Stop has
+        /// Runs one search per pattern in bin and stops once Stop has
         /// been set.
         /// </summary>
         public void LoesungErrechnen4() 

@@ -83,8 +83,8 @@ namespace Pentomino3D_DLX
                 // Counted even past 1000, so the total can exceed the number of stored solutions.
                 this.AnzahlLoesungen++;
                 this.lblLoesungenGefunden.Text = AnzahlLoesungen.ToString();
-                // Lets the STOP click be handled. Stop is only read in LoesungErrechnen5 after a
-                // whole solve5 run.
+                // Lets the STOP click be handled. Once Stop is set, GetShortestColumn returns 0
+                // and solve5 unwinds.
                 Application.DoEvents();
 
             }
@@ -215,7 +215,7 @@ namespace Pentomino3D_DLX
                 matrixErzeugen5(j); //erstellt die Matrix (DLX)
                 knotenErzeugen5(); //erstellt die Knoten aus der Matrix (DLX)
                 solve5(); //DLX Algorithmus aufrufen (löst das Matrixproblem)
-                // Stop is only checked between runs, so a click finishes the current run first.
+                // After a stop solve5 has unwound early; the remaining runs are skipped.
                 if (this.Stop == true)
                 {
                     break;

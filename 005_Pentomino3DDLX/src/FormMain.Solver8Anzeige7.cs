@@ -126,8 +126,8 @@ namespace Pentomino3D_DLX
                         Header[fc.col].remove(Header);
                     }
 
-                    // The recursion does not check Stop here, so a stop request only takes effect
-                    // after the current piece choice has been searched to the end.
+                    // Once Stop is set, GetShortestColumn returns 0, so the recursion goes no
+                    // deeper and unwinds level by level.
                     solve8();          //Rekursiv in diese Methode springen.
 
                     //Die Spalten wieder aufdecken (restore).
