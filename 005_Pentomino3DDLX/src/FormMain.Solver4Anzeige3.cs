@@ -13,10 +13,10 @@ namespace Pentomino3D_DLX
         public void knotenErzeugen4()
         {
             // der Kopf
-            Header = new Node[25];          // hier werden die Spaltenköpfe reingelegt 25: 4 * 5 Buttons + 5 Spalten
+            Header = new Node[25];          // hier werden die Spaltenköpfe reingelegt 25: Kopf + 4 Stein- und 20 Feldspalten
             // knoten[i] holds the lowest node added so far in column i, so each new row node is
             // hung below the previous one and the columns keep the order of the Matrix rows.
-            Node[] knoten = new Node[24];   // 4 Steine mal 6 Zeilen = 24  die 5 Anfangsknoten (falls es 5 waren)
+            Node[] knoten = new Node[24];   // 24 = 4 Stein- und 20 Feldspalten
             for (int i = 0; i < 25; i++)
             {
                 Header[i] = new Node();     // 25 Spaltenknoten werden angelegt und im Array abgelegt
@@ -226,7 +226,7 @@ namespace Pentomino3D_DLX
                 matrixErzeugen4(i);
                 // The grid is rebuilt for every pattern because matrixErzeugen4 writes a new
                 // Matrix each time.
-                knotenErzeugen4();          // hier ist die Rekursion des DLX-Algorithmus // Buttonnummern werden mit Button. verwendet
+                knotenErzeugen4();          // erzeugt die Knoten aus der Matrix, die Rekursion ist solve4
                 solve4();
                 if (Stop)
                 {

@@ -141,7 +141,7 @@ namespace Pentomino3D_DLX
             for (int i = 0; i < 5; i++)
             {
                 Stein Stein = new Stein(); //ein neuer Stein wird erstellt aus der Zeile in der Matrix,
-                                           //die zu einem Knoten von Cutter gehört also aus einer gefundenen Lösungszeile
+                                           //die zu einem Knoten in LoesungenNode gehört, also aus einer gefundenen Lösungszeile
                 int g = 0;
                 // Columns 0 to 4 mark which piece the row places; Id is 1 to 5.
                 for (int j = 0; j < 5; j++) //ID des Steines wird rausgefiltert

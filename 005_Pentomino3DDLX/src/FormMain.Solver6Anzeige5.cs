@@ -5,7 +5,7 @@ namespace Pentomino3D_DLX
 {
   public partial class FormMain : Form
   {
-    //Konstruktion der Coverdatei.
+    //Erzeugt die Knoten aus der Matrix.
     public void knotenErzeugen6()
     {
       // Index 0 is the root of the column ring; columns 1..36 stand for matrix columns 0..35, so a
@@ -131,7 +131,7 @@ namespace Pentomino3D_DLX
       }
     }
 
-    //Speichert die Ergebnisse der Coverdatei in die Lösungen.
+    //Speichert die gefundene Lösung.
     public void LoesungSpeichern6(int loesungsnummer)
     {
       int[] buttonwert = new int[5];
@@ -212,7 +212,7 @@ namespace Pentomino3D_DLX
       }
     }
 
-    //DLX Coverdatei ausgeben
+    //Löst die Figur mit 6 Steinen (DLX)
     public void LoesungErrechnen6()
     {
       //Vorbereitungen
@@ -324,7 +324,7 @@ namespace Pentomino3D_DLX
       anzeige(reId(Loesung5[i].Stein5), Loesung5[i].Stein5.ButtonW5);
     }
 
-    //Erzeugt die Nebenbedingungen für den X-Algorithmus.
+    //Erzeugt alle Auswahlen von 5 aus 12 Steinen als 12-stellige Binärzahlen.
     private void nueberk5()
     {
       // 792 is the count of 12-bit numbers with exactly five ones (12 choose 5), so j ends exactly
@@ -349,7 +349,7 @@ namespace Pentomino3D_DLX
         }
       }
 
-      //Rahmen das Endprodukt auf 12 Stellen breiten String.
+      //Jede Binärzahl vorne mit Nullen auf 12 Stellen auffüllen.
       for (int i = 0; i < bin.Length; i++)
       {
         // Left-pads to 12 digits, e.g. "11111" becomes "000000011111", so index positions line up
@@ -361,7 +361,7 @@ namespace Pentomino3D_DLX
       }
     }
 
-    //Aufnahme der Buttonnummernintialisierung
+    //Nummeriert die gesetzten Felder (Buttonnummern).
     public void ButtonnummernUmrechnen5()
     {
       Buttonnummern = new int[25];

@@ -327,7 +327,7 @@ namespace Pentomino3D_DLX
         /// </summary>
         public void ButtonnummernUmrechnen6()
         {
-            Buttonnummern = new int[30]; //View arbeitet ab der 4.Reihe ab, also sind nur 30 Reihen belegt, da 42-12
+            Buttonnummern = new int[30]; //6 Steine mal 5 Felder = 30
             ButtonnummernReverse = new int[Welt.Buttonanzahl];
             int j = 0;  //für die Belegung von Buttonnummern
             for (int i = 0; i < Welt.Buttonanzahl; i++)

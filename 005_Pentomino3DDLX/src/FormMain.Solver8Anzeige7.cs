@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace Pentomino3D_DLX
 {
     /// <summary>
-    /// Diese Klasse ist das Grundgerüst des Lösungsalgorithmus (DLX_Loesung.cs).
+    /// Der DLX-Lösungsalgorithmus für 8 Steine.
     /// Die Lösungen werden hier errechnet.
     /// Im besonderen ist <see cref="Pentomino3D_DLX.FormMain.LoesungErrechnen8"/> interessant.
     /// </summary>
@@ -81,7 +81,7 @@ namespace Pentomino3D_DLX
             }         //Matrix erstellen fertig.
         }
         /// <summary>
-        /// Diese Methode ist reserviert für den Lösungsalgorithmus.
+        /// Die rekursive DLX-Suche für 8 Steine.
         /// </summary>
         public void solve8()
         {
@@ -101,19 +101,19 @@ namespace Pentomino3D_DLX
                 Application.DoEvents();
             }
 
-            //Wählen die erste "unfreie" Spalte (Verzweigung).
+            //Die Spalte mit den wenigsten Knoten wählen (Verzweigung).
             if (GetShortestColumn(Header[0]) != 0)
             {
                 //Sucht die Spalte mit den wenigsten Knoten.
                 Node column = Header[GetShortestColumn(Header[0])];
                 // The chosen column is covered before its rows are tried, so it cannot be picked
                 // again deeper down.
-                column.remove(Header);                 //setzt die Spalte auf "frei".
-                Node bl = column.bottom;               //bl ist der unterste Knoten der ersten unfreien Spalte.
-                //solanger der Hauptknoten nicht gefunden wurde...
+                column.remove(Header);                 //deckt die Spalte ab.
+                Node bl = column.bottom;               //bl ist der erste Knoten unter dem Spaltenkopf.
+                //solange der Spaltenkopf nicht wieder erreicht ist...
                 while (bl != column)
                 {
-                    //der erste freie Stein ist der, der in der unfreien Spalte steht.
+                    //Die Zeile dieses Knotens kommt in die Lösung.
                     LoesungenNode[i1] = bl;
                     // i1 is the depth: LoesungenNode[0..i1-1] holds the rows of the current
                     // partial cover. With eight pieces a full cover is exactly eight rows,
