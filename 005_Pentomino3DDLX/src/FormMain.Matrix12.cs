@@ -14,7 +14,7 @@ namespace Pentomino3D_DLX
 		/// </summary>
 		public void matrixErzeugen()
 		{
-			double dummy;
+			double koordinateW1;
 			AnzahlZeilen = 0;
 			// A new array starts with every entry zero, so only the ones set below mark entries,
 			// and no rows are left from an earlier call. The row count is fixed at 100000; a write
@@ -270,10 +270,10 @@ namespace Pentomino3D_DLX
 						// W1z of 1 or 2; a placement whose first cube is at z = 3 is dropped.
 						if (FigurSymmetrie[9])
 						{
-							dummy = L1[StLeaz].W1z;
+							koordinateW1 = L1[StLeaz].W1z;
 							// The first cube's z coordinate alone decides; the other four cubes
 							// are not checked against the half.
-							if (dummy <= Button_Z_min + HalbeFigurDickeZ - 1)
+							if (koordinateW1 <= Button_Z_min + HalbeFigurDickeZ - 1)
 							{
 								// Matrix Eintrag
 								Matrix[AnzahlZeilen, L1[StLeaz].Id - 1] = 1;
@@ -317,8 +317,8 @@ namespace Pentomino3D_DLX
 						// Example: Button_Y_min = 1 and HalbeFigurDickeY = 3 keep W1y from 1 to 3.
 						if (FigurSymmetrie[11])
 						{
-							dummy = L2[StLeaz].W1y;
-							if (dummy <= Button_Y_min + HalbeFigurDickeY - 1)
+							koordinateW1 = L2[StLeaz].W1y;
+							if (koordinateW1 <= Button_Y_min + HalbeFigurDickeY - 1)
 							{
 								// Matrix Eintrag
 								Matrix[AnzahlZeilen, L2[StLeaz].Id - 1] = 1;
@@ -358,8 +358,8 @@ namespace Pentomino3D_DLX
 						// indices.
 						if (FigurSymmetrie[10])
 						{
-							dummy = L3[StLeaz].W1x;
-							if (dummy <= Button_X_min + HalbeFigurDickeX - 1)
+							koordinateW1 = L3[StLeaz].W1x;
+							if (koordinateW1 <= Button_X_min + HalbeFigurDickeX - 1)
 							{
 								// Matrix Eintrag
 								Matrix[AnzahlZeilen, L3[StLeaz].Id - 1] = 1;
