@@ -640,8 +640,8 @@ namespace Pentomino3D_DLX
             {
                 // The new array starts all false, so the row, column or layer that a shift vacates
                 // ends up empty.
-                bool[] neuesSpielfeld = new bool[480];
-                for (int i = 0; i < 480; i++)
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // Moves every cell one row back within its layer, to index minus
                     // Spaltenanzahl. For the last cell of a layer, (i + 1) % layer is 0, which the
@@ -652,11 +652,11 @@ namespace Pentomino3D_DLX
                         neuesSpielfeld[i - Welt.Spaltenanzahl] = Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 480; i++) { Spielfeld[i] = neuesSpielfeld[i]; }
+                for (int i = 0; i < Welt.Buttonanzahl; i++) { Spielfeld[i] = neuesSpielfeld[i]; }
                 // The count is rebuilt because cells shifted past an edge are lost, so it can be
                 // lower than before the shift.
                 AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (Spielfeld[i]) { AnzahlGesetzterFelder++; }
                 }
@@ -669,9 +669,9 @@ namespace Pentomino3D_DLX
 		{
             if (LoesenIstFertig)
             {
-                bool[] neuesSpielfeld = new bool[480];
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
                 // Stopping at 480 - Spaltenanzahl keeps i + Spaltenanzahl inside the array.
-                for (int i = 0; i < (480 - Welt.Spaltenanzahl); i++)
+                for (int i = 0; i < (Welt.Buttonanzahl - Welt.Spaltenanzahl); i++)
                 {
                     // Cells in the last row of each layer are dropped instead of spilling into the
                     // next layer.
@@ -680,9 +680,9 @@ namespace Pentomino3D_DLX
                         neuesSpielfeld[i + Welt.Spaltenanzahl] = Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 480; i++) { Spielfeld[i] = neuesSpielfeld[i]; }
+                for (int i = 0; i < Welt.Buttonanzahl; i++) { Spielfeld[i] = neuesSpielfeld[i]; }
                 AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (Spielfeld[i]) { AnzahlGesetzterFelder++; }
                 }
@@ -695,9 +695,9 @@ namespace Pentomino3D_DLX
 		{
             if (LoesenIstFertig)
             {
-                bool[] neuesSpielfeld = new bool[480];
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
 
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // Cells in column 0 are dropped instead of wrapping to the end of the previous
                     // row.
@@ -707,9 +707,9 @@ namespace Pentomino3D_DLX
                     }
                 }
 
-                for (int i = 0; i < 480; i++) { Spielfeld[i] = neuesSpielfeld[i]; }
+                for (int i = 0; i < Welt.Buttonanzahl; i++) { Spielfeld[i] = neuesSpielfeld[i]; }
                 AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (Spielfeld[i]) { AnzahlGesetzterFelder++; }
                 }
@@ -722,9 +722,9 @@ namespace Pentomino3D_DLX
 		{
             if (LoesenIstFertig)
             {
-                bool[] neuesSpielfeld = new bool[480];
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
 
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // Cells in the last column are dropped, so a shape never wraps into the next
                     // row.
@@ -733,12 +733,12 @@ namespace Pentomino3D_DLX
                         neuesSpielfeld[i + 1] = Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     Spielfeld[i] = neuesSpielfeld[i];
                 }
                 AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (Spielfeld[i])
                     {
@@ -754,9 +754,9 @@ namespace Pentomino3D_DLX
 		{
             if (LoesenIstFertig)
             {
-                bool[] neuesSpielfeld = new bool[480];
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
 
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // Every cell from the second layer on moves one whole layer back, by
                     // Spaltenanzahl * Zeilenanzahl. Cells in the first layer are dropped.
@@ -765,12 +765,12 @@ namespace Pentomino3D_DLX
                         neuesSpielfeld[i - Welt.Spaltenanzahl * Welt.Zeilenanzahl] = Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     Spielfeld[i] = neuesSpielfeld[i];
                 }
                 AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (Spielfeld[i])
                     {
@@ -786,22 +786,22 @@ namespace Pentomino3D_DLX
 		{
             if (LoesenIstFertig)
             {
-                bool[] neuesSpielfeld = new bool[480];
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
 
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // Cells in the last layer are dropped, so i plus one layer stays below 480.
-                    if (i < (480 - Welt.Spaltenanzahl * Welt.Zeilenanzahl))
+                    if (i < (Welt.Buttonanzahl - Welt.Spaltenanzahl * Welt.Zeilenanzahl))
                     {
                         neuesSpielfeld[i + Welt.Spaltenanzahl * Welt.Zeilenanzahl] = Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     Spielfeld[i] = neuesSpielfeld[i];
                 }
                 AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 480; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (Spielfeld[i])
                     {

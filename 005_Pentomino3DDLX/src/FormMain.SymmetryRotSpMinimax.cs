@@ -745,7 +745,7 @@ namespace Pentomino3D_DLX
             int spalte, zeile, schicht;
             // x is 0-based here, unlike the 1-based a of the RotSp mappings, so no 1 is taken off
             // before splitting. The bounds still come out 1-based through the +1.
-            for (x = 0; x < 480; x++)
+            for (x = 0; x < Welt.Buttonanzahl; x++)
             {
                 if (Spielfeld[x])
                 {
