@@ -164,13 +164,13 @@ namespace Pentomino3D_DLX
                 tempStein.ButtonW5 = SteinButtons[4];
                 switch (tempStein.Id)
                 {
-                    case 1: Loesung7[loesungsnummer].Stein1 = (Stein)tempStein.copy(); break;
-                    case 2: Loesung7[loesungsnummer].Stein2 = (Stein)tempStein.copy(); break;
-                    case 3: Loesung7[loesungsnummer].Stein3 = (Stein)tempStein.copy(); break;
-                    case 4: Loesung7[loesungsnummer].Stein4 = (Stein)tempStein.copy(); break;
-                    case 5: Loesung7[loesungsnummer].Stein5 = (Stein)tempStein.copy(); break;
-                    case 6: Loesung7[loesungsnummer].Stein6 = (Stein)tempStein.copy(); break;
-                    case 7: Loesung7[loesungsnummer].Stein7 = (Stein)tempStein.copy(); break;
+                    case 1: Loesung7[loesungsnummer].Stein1 = tempStein.copy(); break;
+                    case 2: Loesung7[loesungsnummer].Stein2 = tempStein.copy(); break;
+                    case 3: Loesung7[loesungsnummer].Stein3 = tempStein.copy(); break;
+                    case 4: Loesung7[loesungsnummer].Stein4 = tempStein.copy(); break;
+                    case 5: Loesung7[loesungsnummer].Stein5 = tempStein.copy(); break;
+                    case 6: Loesung7[loesungsnummer].Stein6 = tempStein.copy(); break;
+                    case 7: Loesung7[loesungsnummer].Stein7 = tempStein.copy(); break;
                 }
             }
 
