@@ -76,7 +76,7 @@ namespace Pentomino3D_DLX
             }
         }
 
-        //Das nächste übrig gebliebene Objekt bestimmen.
+        //Die übrig gebliebene Spalte mit den wenigsten Knoten bestimmen.
         public int GetShortestColumn(Node header)
         {
             int shortestcolumn = 0;

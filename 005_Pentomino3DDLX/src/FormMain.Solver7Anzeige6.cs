@@ -97,7 +97,7 @@ namespace Pentomino3D_DLX
                 Application.DoEvents();
 
             }
-            // A return of 0 means the root itself, i.e. no column is left to cover.
+            // A return of 0 means no column is left to cover, or Stop is set.
             if (this.GetShortestColumn(Header[0]) != 0)
             {
                 Node c = Header[this.GetShortestColumn(Header[0])];

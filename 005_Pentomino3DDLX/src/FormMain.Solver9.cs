@@ -81,7 +81,7 @@ namespace Pentomino3D_DLX
             if (GetShortestColumn(Header[0]) != 0)
             {
                 Node column = Header[GetShortestColumn(Header[0])];
-                column.remove(Header);                 //setzt die Spalte auf "frei".
+                column.remove(Header);                 //deckt die Spalte ab.
                 Node bl = column.bottom;
                 while (bl != column)
                 {
