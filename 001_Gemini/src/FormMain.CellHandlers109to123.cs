@@ -7,7 +7,7 @@ namespace Gemini
     public partial class FormMain : Form
     {
         /// <summary>
-        /// Toggles board cell 108 once a solve has finished. Setting turns the button DimGray and
+        /// Toggles board cell 109 while LoesenIstFertig is true. Setting turns the button DimGray and
         /// adds one to the count; unsetting turns it White and takes one away. Either way the label
         /// text and the green or dark red check are refreshed afterwards.
         /// </summary>
@@ -65,7 +65,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 109. It does nothing until
+        /// Same toggle as button109_Click, for board cell 110. It does nothing until
         /// LoesenIstFertig is true.
         /// </summary>
         private void button110_Click(object sender, EventArgs e)
@@ -105,7 +105,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 110. The branch again depends on the
+        /// Same toggle as button109_Click, for board cell 111. The branch again depends on the
         /// colour left after clear2.
         /// </summary>
         private void button111_Click(object sender, EventArgs e)
@@ -143,7 +143,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 111.
+        /// Same toggle as button109_Click, for board cell 112.
         /// </summary>
         private void button112_Click(object sender, EventArgs e)
         {
@@ -181,7 +181,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 112.
+        /// Same toggle as button109_Click, for board cell 113.
         /// </summary>
         private void button113_Click(object sender, EventArgs e)
         {
@@ -219,7 +219,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 113.
+        /// Same toggle as button109_Click, for board cell 114.
         /// </summary>
         private void button114_Click(object sender, EventArgs e)
         {
@@ -255,7 +255,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 114.
+        /// Same toggle as button109_Click, for board cell 115.
         /// </summary>
         private void button115_Click(object sender, EventArgs e)
         {
@@ -291,7 +291,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 115.
+        /// Same toggle as button109_Click, for board cell 116.
         /// </summary>
         private void button116_Click(object sender, EventArgs e)
         {
@@ -329,7 +329,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 116.
+        /// Same toggle as button109_Click, for board cell 117.
         /// </summary>
         private void button117_Click(object sender, EventArgs e)
         {
@@ -366,7 +366,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 117.
+        /// Same toggle as button109_Click, for board cell 118.
         /// </summary>
         private void button118_Click(object sender, EventArgs e)
         {
@@ -403,7 +403,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 118.
+        /// Same toggle as button109_Click, for board cell 119.
         /// </summary>
         private void button119_Click(object sender, EventArgs e)
         {
@@ -439,7 +439,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 119.
+        /// Same toggle as button109_Click, for board cell 120.
         /// </summary>
         private void button120_Click(object sender, EventArgs e)
         {
@@ -475,7 +475,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 120.
+        /// Same toggle as button109_Click, for board cell 121.
         /// </summary>
         private void button121_Click(object sender, EventArgs e)
         {
@@ -511,7 +511,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 121.
+        /// Same toggle as button109_Click, for board cell 122.
         /// </summary>
         private void button122_Click(object sender, EventArgs e)
         {
@@ -547,7 +547,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Same toggle as button109_Click, for board cell 122, the last one in this row of
+        /// Same toggle as button109_Click, for board cell 123, the last one in this row of
         /// handlers.
         /// </summary>
         private void button123_Click(object sender, EventArgs e)

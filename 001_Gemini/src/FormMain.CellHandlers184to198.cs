@@ -7,13 +7,13 @@ namespace Gemini
     public partial class FormMain : Form
     {
         /// <summary>
-        /// Toggles cell 184 once a solution is shown. The button color, Spielfeld[183] and
+        /// Toggles cell 184 while LoesenIstFertig is true. The button color, Spielfeld[183] and
         /// AnzahlGesetzterFelder always change together in one click, so the counter keeps matching
         /// the set cells while they stay in step.
         /// </summary>
         private void button184_Click(object sender, EventArgs e)
         {
-            // Before a solution is shown, the click does nothing: no count, no color and no
+            // While LoesenIstFertig is false, the click does nothing: no count, no color and no
             // Spielfeld change.
             if (LoesenIstFertig == true) // Lösung angezeigt?
             {
@@ -76,7 +76,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 185 once a solution is shown. Color, Spielfeld[184] and the counter change
+        /// Toggles cell 185 while LoesenIstFertig is true. Color, Spielfeld[184] and the counter change
         /// together.
         /// </summary>
         private void button185_Click(object sender, EventArgs e)
@@ -132,7 +132,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 186 once a solution is shown. Color, Spielfeld[185] and the counter change
+        /// Toggles cell 186 while LoesenIstFertig is true. Color, Spielfeld[185] and the counter change
         /// together.
         /// </summary>
         private void button186_Click(object sender, EventArgs e)
@@ -188,7 +188,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 187 once a solution is shown. Color, Spielfeld[186] and the counter change
+        /// Toggles cell 187 while LoesenIstFertig is true. Color, Spielfeld[186] and the counter change
         /// together.
         /// </summary>
         private void button187_Click(object sender, EventArgs e)
@@ -244,7 +244,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 188 once a solution is shown. Color, Spielfeld[187] and the counter change
+        /// Toggles cell 188 while LoesenIstFertig is true. Color, Spielfeld[187] and the counter change
         /// together.
         /// </summary>
         private void button188_Click(object sender, EventArgs e)
@@ -300,7 +300,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 189 once a solution is shown. Color, Spielfeld[188] and the counter change
+        /// Toggles cell 189 while LoesenIstFertig is true. Color, Spielfeld[188] and the counter change
         /// together.
         /// </summary>
         private void button189_Click(object sender, EventArgs e)
@@ -356,7 +356,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 190 once a solution is shown. Color, Spielfeld[189] and the counter change
+        /// Toggles cell 190 while LoesenIstFertig is true. Color, Spielfeld[189] and the counter change
         /// together.
         /// </summary>
         private void button190_Click(object sender, EventArgs e)
@@ -412,7 +412,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 191 once a solution is shown. Color, Spielfeld[190] and the counter change
+        /// Toggles cell 191 while LoesenIstFertig is true. Color, Spielfeld[190] and the counter change
         /// together.
         /// </summary>
         private void button191_Click(object sender, EventArgs e)
@@ -468,7 +468,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 192 once a solution is shown. Color, Spielfeld[191] and the counter change
+        /// Toggles cell 192 while LoesenIstFertig is true. Color, Spielfeld[191] and the counter change
         /// together.
         /// </summary>
         private void button192_Click(object sender, EventArgs e)
@@ -524,7 +524,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 193 once a solution is shown. Color, Spielfeld[192] and the counter change
+        /// Toggles cell 193 while LoesenIstFertig is true. Color, Spielfeld[192] and the counter change
         /// together.
         /// </summary>
         private void button193_Click(object sender, EventArgs e)
@@ -580,7 +580,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 194 once a solution is shown. Color, Spielfeld[193] and the counter change
+        /// Toggles cell 194 while LoesenIstFertig is true. Color, Spielfeld[193] and the counter change
         /// together.
         /// </summary>
         private void button194_Click(object sender, EventArgs e)
@@ -636,7 +636,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 195 once a solution is shown. Color, Spielfeld[194] and the counter change
+        /// Toggles cell 195 while LoesenIstFertig is true. Color, Spielfeld[194] and the counter change
         /// together.
         /// </summary>
         private void button195_Click(object sender, EventArgs e)
@@ -692,7 +692,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 196 once a solution is shown. Color, Spielfeld[195] and the counter change
+        /// Toggles cell 196 while LoesenIstFertig is true. Color, Spielfeld[195] and the counter change
         /// together.
         /// </summary>
         private void button196_Click(object sender, EventArgs e)
@@ -748,7 +748,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 197 once a solution is shown. Color, Spielfeld[196] and the counter change
+        /// Toggles cell 197 while LoesenIstFertig is true. Color, Spielfeld[196] and the counter change
         /// together.
         /// </summary>
         private void button197_Click(object sender, EventArgs e)
@@ -804,7 +804,7 @@ namespace Gemini
         }
 
         /// <summary>
-        /// Toggles cell 198 once a solution is shown. Color, Spielfeld[197] and the counter change
+        /// Toggles cell 198 while LoesenIstFertig is true. Color, Spielfeld[197] and the counter change
         /// together.
         /// </summary>
         private void button198_Click(object sender, EventArgs e)

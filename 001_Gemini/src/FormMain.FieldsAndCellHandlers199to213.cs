@@ -54,7 +54,7 @@ namespace Gemini
         private Button btnloesung;
 
         /// <summary>
-        /// Toggles cell 198. The sequence is: color, count, Spielfeld entry, label text, then the
+        /// Toggles cell 199. The sequence is: color, count, Spielfeld entry, label text, then the
         /// green or dark red state, in that order.
         /// </summary>
         void button199_Click(object sender, EventArgs e)
@@ -121,7 +121,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 199, with the same steps and color rule as the other cell handlers.
+        /// Toggles cell 200, with the same steps and color rule as the other cell handlers.
         /// </summary>
         void button200_Click(object sender, EventArgs e)
         {
@@ -169,7 +169,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 200, only while LoesenIstFertig is true.
+        /// Toggles cell 201, only while LoesenIstFertig is true.
         /// </summary>
         void button201_Click(object sender, EventArgs e)
         {
@@ -215,7 +215,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 201, only while LoesenIstFertig is true.
+        /// Toggles cell 202, only while LoesenIstFertig is true.
         /// </summary>
         void button202_Click(object sender, EventArgs e)
         {
@@ -261,7 +261,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 202, only while LoesenIstFertig is true.
+        /// Toggles cell 203, only while LoesenIstFertig is true.
         /// </summary>
         void button203_Click(object sender, EventArgs e)
         {
@@ -307,7 +307,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 203, only while LoesenIstFertig is true.
+        /// Toggles cell 204, only while LoesenIstFertig is true.
         /// </summary>
         void button204_Click(object sender, EventArgs e)
         {
@@ -353,7 +353,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 204, only while LoesenIstFertig is true.
+        /// Toggles cell 205, only while LoesenIstFertig is true.
         /// </summary>
         void button205_Click(object sender, EventArgs e)
         {
@@ -399,7 +399,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 205, only while LoesenIstFertig is true.
+        /// Toggles cell 206, only while LoesenIstFertig is true.
         /// </summary>
         void button206_Click(object sender, EventArgs e)
         {
@@ -445,7 +445,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 206, only while LoesenIstFertig is true.
+        /// Toggles cell 207, only while LoesenIstFertig is true.
         /// </summary>
         void button207_Click(object sender, EventArgs e)
         {
@@ -491,7 +491,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 207, only while LoesenIstFertig is true.
+        /// Toggles cell 208, only while LoesenIstFertig is true.
         /// </summary>
         void button208_Click(object sender, EventArgs e)
         {
@@ -537,7 +537,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 208, only while LoesenIstFertig is true.
+        /// Toggles cell 209, only while LoesenIstFertig is true.
         /// </summary>
         void button209_Click(object sender, EventArgs e)
         {
@@ -583,7 +583,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 209, only while LoesenIstFertig is true.
+        /// Toggles cell 210, only while LoesenIstFertig is true.
         /// </summary>
         void button210_Click(object sender, EventArgs e)
         {
@@ -629,7 +629,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 210, only while LoesenIstFertig is true.
+        /// Toggles cell 211, only while LoesenIstFertig is true.
         /// </summary>
         void button211_Click(object sender, EventArgs e)
         {
@@ -675,7 +675,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 211, only while LoesenIstFertig is true.
+        /// Toggles cell 212, only while LoesenIstFertig is true.
         /// </summary>
         void button212_Click(object sender, EventArgs e)
         {
@@ -721,7 +721,7 @@ namespace Gemini
             }
         }
         /// <summary>
-        /// Toggles cell 212, the highest index written in this file, only while LoesenIstFertig is
+        /// Toggles cell 213, whose index 212 is the highest written in this file, only while LoesenIstFertig is
         /// true.
         /// </summary>
         void button213_Click(object sender, EventArgs e)
