@@ -4,7 +4,7 @@ namespace Kugelpyramide
 {
     public partial class Form1 : Form
     {
-        // Erzeugung der Matrix, die in Pyramide von Donald Knuth berechnet wird:
+        // Erzeugung der Matrix, die mit Algorithmus X (Dancing Links) von Donald Knuth gelöst wird:
         public void matrixErzeugen()
         {
             // AnzahlZeilen restarts at 0 together with the fresh array, so repeated calls rebuild
@@ -314,8 +314,8 @@ namespace Kugelpyramide
             {
                 // Each stone is tested once per step of this loop, so it is checked at exactly
                 // Buttonanzahl positions, whether or not any of them is accepted. The table
-                // therefore holds at most 264 × Buttonanzahl rows. With a hypothetical 100 buttons
-                // that is 26400, inside the 100000 rows allocated above.
+                // only gets rows for placements whose balls all lie on set cells, so a figure of 86
+                // cells gives at most 264 × 86 = 22704 rows, inside the 100000 rows allocated above.
                 for (int n = 1; n <= Welt.Buttonanzahl; n++)
                 {
                     // The && short-circuits, so SteinIstInFigur is only asked about placements

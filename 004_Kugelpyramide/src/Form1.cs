@@ -661,8 +661,8 @@ namespace Kugelpyramide
         }
 
         /// <summary>
-        /// The same toggle as buttonCircle1_Click, for Spielfeld[9]. From here on, the index has
-        /// two digits while the button number is one higher.
+        /// The same toggle as buttonCircle1_Click, for Spielfeld[9]. From here on, the button number
+        /// has two digits while the index stays one lower.
         /// </summary>
         private void buttonCircle10_Click(object sender, EventArgs e)
         {
