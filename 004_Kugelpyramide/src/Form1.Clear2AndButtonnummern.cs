@@ -380,7 +380,7 @@ namespace Kugelpyramide
             // The count covers all 432 entries, not just the positions that have a button. Any
             // true entry, even one no button shows, counts toward the total.
             AnzahlGesetzterFelder = 0;
-            for (int i = 0; i < 432; i++)
+            for (int i = 0; i < Welt.Buttonanzahl; i++)
             {
                 if (Spielfeld[i])
                 {

@@ -229,8 +229,8 @@ namespace Kugelpyramide {
             buttonCircle296.BackColor = System.Drawing.Color.White;
             buttonCircle361.BackColor = System.Drawing.Color.White;
 
-            // 432 is six blocks of 72, the same step that separates the button groups.
-            for (int a = 0; a < 432; a++) {
+            // Welt.Buttonanzahl (432) is six blocks of 72, the same step that separates the button groups.
+            for (int a = 0; a < Welt.Buttonanzahl; a++) {
                 Spielfeld[a] = false;
             }
 

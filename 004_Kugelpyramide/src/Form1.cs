@@ -202,7 +202,7 @@ namespace Kugelpyramide
             // The board starts with zero marked cells, which is not the full count of 86, so the
             // solve button starts red like the else branches of the click handlers.
             btnloesung.BackColor = Color.DarkRed;
-            Spielfeld = new bool[432];
+            Spielfeld = new bool[Welt.Buttonanzahl];
             AnzahlGesetzterFelder= 0;
             AngezeigteLoesung = 0;
             Buttonnummern = new int[86];
