@@ -866,10 +866,7 @@ namespace Kugelpyramide
         public void anzeigendeLoesung(int i)
         {
 
-            // A local copy of the field. The stored solution is shown only when all 86 cells are
-            // set.
-            int AnzahlGesetzterFelder = this.AnzahlGesetzterFelder;
-
+            // The stored solution is shown only when all 86 cells are set.
             if (AnzahlGesetzterFelder == 86)
             {
                 LoesungAnzeigen(i);
