@@ -52,12 +52,12 @@ namespace Tangram
                 else
                 {
                     // Every other count falls through to here: 0 to 15, non-multiples of 8, and
-                    // anything above 112. A fully marked 15×8 board (120 cells) therefore shows
-                    // dark red.
+                    // anything above 112. A count of 120, for example, therefore shows dark
+                    // red.
                     this.lblGesetzteFelder.ForeColor = Color.DarkRed;
-                    // Both controls must stay in step. Changing the rule means changing all
-                    // thirteen handlers and both branches of each, because the condition is
-                    // repeated twenty-six times with no shared method.
+                    // Both controls must stay in step. Changing the rule means changing both
+                    // branches of every cell handler, because the condition is repeated in each
+                    // of them with no shared method.
                     this.btnStart.BackColor = Color.DarkRed;
                 }
             }

@@ -29,7 +29,7 @@ namespace Tangram
 			anzeige(Loesung[i].Stein1.Id, Loesung[i].Stein1.ButtonW7);
 			anzeige(Loesung[i].Stein1.Id, Loesung[i].Stein1.ButtonW8);
 
-			// Every block repeats the pattern of the one above with the next StoneN. Loesung[i] is
+			// Every block repeats the pattern of the one above with the next SteinN. Loesung[i] is
 			// read again on each call rather than held in a local, so every call uses the current
 			// array element. If one call throws, the pieces before it have already been passed to
 			// anzeige and the rest are not.

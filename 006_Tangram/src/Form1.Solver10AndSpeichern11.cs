@@ -702,7 +702,7 @@ namespace Tangram
                     LoesungenNode[i1] = b;
                     i1++;
 
-                    // All other columns of the chosen row are covered. They are uncovered at 607
+                    // All other columns of the chosen row are covered. They are uncovered below
                     // in reverse order, so the links come back exactly as they were.
                     for (Node c = b.right; c != b; c = c.right)
                     {
@@ -721,7 +721,7 @@ namespace Tangram
                     // tried.
                     i1--;
                 }
-                // The column is restored last, undoing the remove at 592, so the caller sees the
+                // The column is restored last, undoing the remove above, so the caller sees the
                 // structure unchanged.
                 node.restore(Header);
             }

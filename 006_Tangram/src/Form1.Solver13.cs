@@ -631,7 +631,7 @@ namespace Tangram
                 {
                     LoesungenNode[i1] = rownode; // Speichert die Nodes der Zeile, jede Zeile ist immer repräsentativ für eine Figur
                     i1++;
-                    for (Node node = rownode.right; node != rownode; node = node.right) // Wandert durch die gesamte Zeile, von rechts nach links
+                    for (Node node = rownode.right; node != rownode; node = node.right) // Wandert durch die gesamte Zeile, von links nach rechts
                     {
                         Header[node.col].remove(Header); // Löschen aller Nodes, die in der Spalte liegen
                     }
@@ -639,7 +639,7 @@ namespace Tangram
                     // Columns must be restored in exactly the reverse order of their removal,
                     // which is why this loop walks left while the removal loop walks right. Any
                     // other order would corrupt the links for later branches.
-                    for (Node node = rownode.left; node != rownode; node = node.left) // Wandert durch die gesamte Zeile, von links nach rechts
+                    for (Node node = rownode.left; node != rownode; node = node.left) // Wandert durch die gesamte Zeile, von rechts nach links
                     {
                         Header[node.col].restore(Header); // Restore stellt die Spalte wieder her, in umgekehrter Reihenfolge, bis man am aufrufenden Node wieder angekommen ist
                     }

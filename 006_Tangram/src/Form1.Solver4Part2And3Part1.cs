@@ -333,19 +333,19 @@ namespace Tangram
             Node[] knoten = new Node[36];
             int Bitanzahl = 0;
 
-            for (int i = 0; i < 37; i++)        //Die Kullaknötchen und der Stringkörper setzen sich zusammen
+            for (int i = 0; i < 37; i++)        //Header-Knoten erzeugen: Wurzel und ein Kopf je Spalte
             {
                 Header[i] = new Node();
                 Header[i].col = i;
             }
-            Header[0].left = Header[36];        //Anfangs- und Endknätchen werden verbunden.
+            Header[0].left = Header[36];        //Anfangs- und Endknoten werden verbunden.
             Header[36].right = Header[0];
-            for (int i = 0; i < 36; i++)        //Körperzellen werden miteinander verschweißt.
+            for (int i = 0; i < 36; i++)        //Header-Knoten werden miteinander verknüpft.
             {
                 Header[i].right = Header[i + 1];
                 Header[i + 1].left = Header[i];
             }
-            for (int i = 0; i < 36; i++)        //Ringkrone aufsetzen
+            for (int i = 0; i < 36; i++)        //knoten[i] beginnt beim Kopf von Spalte i
             {
                 knoten[i] = Header[i + 1];
             }
@@ -354,7 +354,7 @@ namespace Tangram
                 int w = 0;                      //Zählt die 1en in einer Zeile
                 // Nine slots are used because a row holds at most one piece column and eight cell
                 // columns.
-                Node[] xys = new Node[9];       //Die Isolationswerte für die festgerüsteten Einträge von Zeile i
+                Node[] xys = new Node[9];       //Die Knoten der Einträge von Zeile i
                 Bitanzahl = 0;
                 for (int j = 0; j < 36; j++)    //j hält den Wert der momentanen Spalte
                 {
@@ -374,7 +374,7 @@ namespace Tangram
                     }
                 }
                 
-                //Jetzt werden die Einträge der Zeilen in der Reibebene festgeschweißt
+                //Jetzt werden die Knoten der Zeile waagerecht miteinander verknüpft
                 for (int k = 0; k < Bitanzahl - 1; k++)
                 {
                     xys[k].right = xys[k + 1];

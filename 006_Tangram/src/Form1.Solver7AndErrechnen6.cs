@@ -611,7 +611,7 @@ namespace Tangram
                     i1--;
 
                 }
-                // Uncovers the chosen column last, the reverse of line 539, so the caller sees the
+                // Uncovers the chosen column last, the reverse of C.remove above, so the caller sees the
                 // matrix as it was before.
                 C.restore(Header);
 

@@ -762,7 +762,7 @@ namespace Tangram
                     }
                     solve8();
                     // Columns are restored leftwards, the reverse of the rightward removal order.
-                    // Dancing links only rebuilds the links correctly when undo mirrors do.
+                    // Dancing links only rebuilds the links correctly when the undo mirrors the removal.
                     for (Node pp = cur_row.left; pp != cur_row; pp = pp.left)
                     {
                         Header[pp.col].restore(Header);
@@ -829,7 +829,7 @@ namespace Tangram
                 stein.ButtonW8 = Steinbelegung[7];
 
 
-                // Each piece is filed by its column, so StEin slots 1..8 line up with the shape
+                // Each piece is filed by its column, so Stein slots 1..8 line up with the shape
                 // columns no matter in which order the search chose the rows.
                 switch (stein.Id)
                 {
