@@ -228,7 +228,7 @@ namespace Tangram
                 // and the first header that is still linked always wins. If a real column held
                 // 1000 or more rows it could never be picked.
                 Header[0].row = 1000;
-                int shortestcolumn = (int)header.row;
+                int shortestcolumn = header.row;
                 // Iteration durch Liste
                 for (Node column = header.right; column != header; column = column.right)
                 {
@@ -241,8 +241,8 @@ namespace Tangram
                     }
                     if (column.row < shortestcolumn)
                     {
-                        shortestcolumn = (int)column.row;
-                        id = (int)column.col; //id bis 126
+                        shortestcolumn = column.row;
+                        id = column.col; //id bis 126
                     }
                 }
             }
