@@ -7,7 +7,7 @@ namespace Tangram
 {
     public partial class Form1 : Form
     {
-        //----------------Tangram12: wie Tangram11/13 (LoesungSpeichern12 steht in Form1.11)---------------------------------
+        //----------------Tangram12: wie Tangram11/13 (LoesungSpeichern12 steht in Form1.Solver11AndSpeichern12.cs)---------------------------------
 
         public void LoesungErrechnen12()
         {
@@ -696,7 +696,7 @@ namespace Tangram
             }
         }
 
-        //----------------Tangram9: wie Tangram8 (LoesungSpeichern9 steht in Form1.13)---------------------------------
+        //----------------Tangram9: wie Tangram8 (LoesungSpeichern9 steht in Form1.SolverFieldsSpeichern9AndSolver8.cs)---------------------------------
 
         public void LoesungErrechnen9()
         {
@@ -1290,7 +1290,7 @@ namespace Tangram
             }
         }
 
-        //----------------Tangram6: wie Tangram7 (LoesungErrechnen6 steht in Form1.14)---------------------------------
+        //----------------Tangram6: wie Tangram7 (LoesungErrechnen6 steht in Form1.Solver7AndErrechnen6.cs)---------------------------------
 
         public void LoesungAnzeigen6(int i)
         {
@@ -1856,7 +1856,7 @@ namespace Tangram
             }
         }
 
-        //----------------Tangram5: wie Tangram4 (der Rest steht in Form1.15)---------------------------------
+        //----------------Tangram5: wie Tangram4 (der Rest steht in Form1.Solver5And4Part1.cs)---------------------------------
 
         public void LoesungErrechnen5()
         {
@@ -1984,7 +1984,7 @@ namespace Tangram
             }
         }
 
-        //----------------Tangram2: wie Tangram3 (der Rest steht in Form1.17)---------------------------------
+        //----------------Tangram2: wie Tangram3 (der Rest steht in Form1.Solver3Part2And2Part1.cs)---------------------------------
 
         public void MatrixErzeugen2(int binzaehler)
         {
