@@ -505,9 +505,9 @@ namespace Tangram
             // 399, giving a 400-character line.
             string speichern = "";
 
-            // The bound of 400 is fixed here, while beispielfigur uses Welt.Buttonanzahl. The two
-            // must agree for saved files and sample shapes to describe the same grid.
-            for (int i = 0; i < 400; i++)
+            // Oeffnen and beispielfigur use the same bound, Welt.Buttonanzahl, so saved files and
+            // sample shapes describe the same grid.
+            for (int i = 0; i < Welt.Buttonanzahl; i++)
             {
                 if (Spielfeld[i] == true)
                 {
@@ -553,13 +553,13 @@ namespace Tangram
                 string oeffnen = System.IO.File.ReadAllText(ofd.FileName);
                 // 400 cell characters; the line end WriteLine added ("\r\n" on Windows, "\n"
                 // elsewhere) is trimmed off first.
-                if (oeffnen.TrimEnd('\r', '\n').Length == 400)
+                if (oeffnen.TrimEnd('\r', '\n').Length == Welt.Buttonanzahl)
                 {
                     // clear() runs before the loop because the loop only adds to
                     // AnzahlGesetzterFelder. Any earlier count would otherwise be carried into the
                     // new total.
                     this.clear();
-                    for (int i = 0; i < 400; i++)
+                    for (int i = 0; i < Welt.Buttonanzahl; i++)
                     {
                         // Only the character '1' marks a cell. Any other character at that
                         // position, not just '0', loads as an empty cell.
