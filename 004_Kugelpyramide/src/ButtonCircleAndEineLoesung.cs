@@ -113,8 +113,8 @@ namespace Kugelpyramide
             Stein copySt18 = Stein18.copy();
             Stein copySt19 = Stein19.copy();
 
-            EineLoesung copyMatrix = new EineLoesung(copySt1, copySt2, copySt3, copySt4, copySt5, copySt6, copySt7, copySt8, copySt9, copySt10, copySt11, copySt12, copySt13, copySt14, copySt15, copySt16, copySt17, copySt18, copySt19);
-            return copyMatrix;
+            EineLoesung copyLoesung = new EineLoesung(copySt1, copySt2, copySt3, copySt4, copySt5, copySt6, copySt7, copySt8, copySt9, copySt10, copySt11, copySt12, copySt13, copySt14, copySt15, copySt16, copySt17, copySt18, copySt19);
+            return copyLoesung;
         }
     }
 }
