@@ -447,7 +447,7 @@ namespace Tangram
         /// </summary>
         public int[] sortstring(int i)
         {
-            int[] longestid = new int[14];
+            int[] rang = new int[14];
 
             int j = 1;
             for (int x = 0; x < 14; x++)
@@ -455,11 +455,11 @@ namespace Tangram
                 // Every character of bin[i] must be a digit, or Convert throws.
                 if (Convert.ToInt32(bin[i][x].ToString()) == 1)
                 {
-                    longestid[x] = j;
+                    rang[x] = j;
                     j++;
                 }
             }
-            return longestid;
+            return rang;
         }
 
         /// <summary>
