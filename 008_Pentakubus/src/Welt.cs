@@ -5,7 +5,7 @@ namespace Pentakubus
     public class Welt
 	{
         /// <summary>
-        /// Nur im Quellcode anpassbar; the same rule applies to the two sizes below.
+        /// Nur im Quellcode anpassbar, wie die beiden Größen darunter.
         /// </summary>
         public static int Zeilenanzahl = 10; // Nur im Quellcode anpassbar
         public static int Spaltenanzahl = 16; // Nur im Quellcode anpassbar

@@ -99,7 +99,7 @@ namespace Pentakubus
                 {
                     button727.BackColor = Color.DarkGray;
                     AnzahlGesetzterFelder++;
-                    // Index 726 is one below the button number 727. Line 82 clears the same index.
+                    // Index 726 is one below the button number 727. The else branch clears the same index.
                     Spielfeld[726] = true;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString();
 

@@ -44,12 +44,12 @@ namespace Pentakubus
                     {
                         // The label and btnloesung always get the same color in both branches, so
                         // the two indicators never disagree.
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -58,7 +58,7 @@ namespace Pentakubus
                     // This branch runs for any color other than White. It makes the cell White
                     // again and takes back the unit counted when it was marked.
                     button737.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     // Clearing the entry here keeps Spielfeld in step with the White color just
                     // set.
                     Spielfeld[736] = false;
@@ -69,12 +69,12 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;  // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;  // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -108,19 +108,19 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;  // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;  // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button738.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[737] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString();// Anzeige der legenden Steine
                     // Unmarking uses the same seventeen totals, so a step down from 37 to 36 also
@@ -129,12 +129,12 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;  // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;  // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -164,20 +164,20 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;// bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;// bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
 
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button739.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[738] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString();// Anzeige der legenden Steine
                     // This list has to stay identical to the one in the marking branch, or a count
@@ -186,13 +186,13 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;// bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green;// bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
 
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -220,19 +220,19 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button740.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[739] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString(); // Anzeige der legenden Steine
                     // The same check after unmarking: going from 49 down to 48 turns the label and
@@ -241,12 +241,12 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed;// bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -276,31 +276,31 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button741.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[740] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString(); // Anzeige der legenden Steine
                     if (AnzahlGesetzterFelder == 216 || AnzahlGesetzterFelder == 204 || AnzahlGesetzterFelder == 192 || AnzahlGesetzterFelder == 180 || AnzahlGesetzterFelder == 168 || AnzahlGesetzterFelder == 156 ||
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -329,19 +329,19 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button742.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[741] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString(); // Anzeige der legenden Steine
                     // Unmarking checks the same totals. For example, 97 down to 96 turns green.
@@ -349,12 +349,12 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -382,31 +382,31 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button743.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[742] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString(); // Anzeige der legenden Steine
                     if (AnzahlGesetzterFelder == 216 || AnzahlGesetzterFelder == 204 || AnzahlGesetzterFelder == 192 || AnzahlGesetzterFelder == 180 || AnzahlGesetzterFelder == 168 || AnzahlGesetzterFelder == 156 ||
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -434,31 +434,31 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button744.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[743] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString(); // Anzeige der legenden Steine
                     if (AnzahlGesetzterFelder == 216 || AnzahlGesetzterFelder == 204 || AnzahlGesetzterFelder == 192 || AnzahlGesetzterFelder == 180 || AnzahlGesetzterFelder == 168 || AnzahlGesetzterFelder == 156 ||
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -487,31 +487,31 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button745.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[744] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString(); // Anzeige der legenden Steine
                     if (AnzahlGesetzterFelder == 216 || AnzahlGesetzterFelder == 204 || AnzahlGesetzterFelder == 192 || AnzahlGesetzterFelder == 180 || AnzahlGesetzterFelder == 168 || AnzahlGesetzterFelder == 156 ||
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -539,31 +539,31 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button746.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[745] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString(); // Anzeige der legenden Steine
                     if (AnzahlGesetzterFelder == 216 || AnzahlGesetzterFelder == 204 || AnzahlGesetzterFelder == 192 || AnzahlGesetzterFelder == 180 || AnzahlGesetzterFelder == 168 || AnzahlGesetzterFelder == 156 ||
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
@@ -591,19 +591,19 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }
                 else
                 {
                     button747.BackColor = System.Drawing.Color.White;
-                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes verschieben entspricht einer Einheit
+                    AnzahlGesetzterFelder = AnzahlGesetzterFelder - 1; // jedes Entfernen entspricht einer Einheit
                     Spielfeld[746] = false;
                     lbl_gesetzte_Felder.Text = AnzahlGesetzterFelder.ToString(); // Anzeige der legenden Steine
                     // Unmarking uses the same totals, so going from 217 down to 216 turns the
@@ -612,12 +612,12 @@ namespace Pentakubus
                         AnzahlGesetzterFelder == 144 || AnzahlGesetzterFelder == 132 || AnzahlGesetzterFelder == 120 || AnzahlGesetzterFelder == 108 || AnzahlGesetzterFelder == 96 ||
                         AnzahlGesetzterFelder == 84 || AnzahlGesetzterFelder == 72 || AnzahlGesetzterFelder == 60 || AnzahlGesetzterFelder == 48 || AnzahlGesetzterFelder == 36 || AnzahlGesetzterFelder == 24)
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei erreichen der maximalen Anzahl (= Spielende) ändert sich die Farbe von rot nach grün
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.Green; // bei einer gültigen Anzahl (Vielfaches von 12 von 24 bis 216) ändert sich die Farbe von rot nach grün
                         btnloesung.BackColor = System.Drawing.Color.Green;
                     }
                     else
                     {
-                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei nicht erreichen der maximalen Anzahl bleibt die Anzahl der legen-Felder in rot
+                        lbl_gesetzte_Felder.ForeColor = System.Drawing.Color.DarkRed; // bei jeder anderen Anzahl bleibt die Anzahl der legen-Felder in rot
                         btnloesung.BackColor = System.Drawing.Color.DarkRed;
                     }
                 }

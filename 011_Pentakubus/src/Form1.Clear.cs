@@ -2628,7 +2628,7 @@ namespace Pentakubus
             // belongs with a count of 0 after a reset.
             btnloesung.BackColor = Color.DarkRed;
 
-            // Labels aktualisieren
+            // Laufzeit zurücksetzen
             sekunden = 0;
             // Only the counter fields are zeroed here. No timer is stopped or started, so if one
             // is running, counting carries on from 0:0:0 at its next update.

@@ -904,7 +904,7 @@ namespace Pentakubus
         }
 
         /// <summary>
-        /// Wird bei 17 gesetzten Feldern aufgerufen und läuft den gesamten Binärzahlkonstruktor zur Lösung der 17-er Figuren ab. Die Methode
+        /// Wird bei 204 gesetzten Feldern (17 Steine) aufgerufen und läuft den gesamten Binärzahlkonstruktor zur Lösung der 17-er Figuren ab. Die Methode
         /// ist sehr zeitintensiv.
         /// </summary>
         public void loesung17()

@@ -10,7 +10,7 @@ namespace Pentakubus
         private Button btnVor;
         private Button btnloesung;
         /// <summary>
-        /// Drives the stopwatch fields while loesung6 runs.
+        /// Drives the stopwatch fields while a solver runs.
         /// </summary>
         private Timer timer1;
 

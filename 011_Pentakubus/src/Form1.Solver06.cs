@@ -408,7 +408,7 @@ namespace Pentakubus
                         currentnode6[j].row = i;
                         row[currentNumber] = currentnode6[j];
                         currentNumber++;
-                        // The header's row field counts nodes in its column, presumably read by
+                        // The header's row field counts nodes in its column, read by
                         // GetShortestColumn.
                         Header[j + 1].row++;
                     }

@@ -102,8 +102,8 @@ namespace Pentakubus
 	
     /// <summary>
     /// Builds every 18-character bit string with exactly nine ones, which is 18 choose 9 = 48620.
-    /// Checking all 2^18 = 262144 values fills bin completely with a ends at 48620; a different
-    /// count would break the array size.
+    /// Checking all 2^18 = 262144 values fills bin completely, so the counter a ends at 48620; a
+    /// different count would break the array size.
     /// </summary>
     private void nueberk9()
     {
@@ -512,7 +512,7 @@ namespace Pentakubus
                 lblLoesungenGefunden.Text = AnzahlLoesungen.ToString();
                 Application.DoEvents();
             }
-            // When the header ring is empty, GetShortestColumn presumably returns 0 and the
+            // When the header ring is empty, GetShortestColumn returns 0 and the
             // recursion stops here; a column with no rows left ends the branch without a hit.
             if (GetShortestColumn(Header[0]) != 0)
             {
