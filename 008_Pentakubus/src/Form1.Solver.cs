@@ -16,8 +16,8 @@ namespace Pentakubus
 
                 // A shift moves every marked cell back by twice this count of indices. With 5
                 // columns and 4 rows, cell 45 moves to 5.
-                int SpalteMalMalZeile = Welt.Spaltenanzahl * Welt.Zeilenanzahl; // für Spielfeldausschnitte mit anderen Zeilenanzahlen angepasst
-                int Wert2SpalteMalZeile = 2 * SpalteMalMalZeile;
+                int SpalteMalZeile = Welt.Spaltenanzahl * Welt.Zeilenanzahl; // für Spielfeldausschnitte mit anderen Zeilenanzahlen angepasst
+                int Wert2SpalteMalZeile = 2 * SpalteMalZeile;
 
                 bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
 

@@ -343,16 +343,16 @@ namespace Pentakubus
 
             // Stein1.ButtonW1 etc. are 1-based IDs up to Welt.Buttonanzahl.
             // Spielfeld is a 0-indexed boolean array.
-            bool stomgeueltigButtons = false;
+            bool gueltigeButtons = false;
             // The range check comes first so the array is never indexed with 0 or a number beyond
             // the grid; any block off the grid makes the result false.
             if (Stein1.ButtonW1 > 0 && Stein1.ButtonW2 > 0 && Stein1.ButtonW3 > 0 && Stein1.ButtonW4 > 0 &&
                 Stein1.ButtonW1 <= Welt.Buttonanzahl && Stein1.ButtonW2 <= Welt.Buttonanzahl && Stein1.ButtonW3 <= Welt.Buttonanzahl && Stein1.ButtonW4 <= Welt.Buttonanzahl)
             {
-                stomgeueltigButtons = true;
+                gueltigeButtons = true;
             }
 
-            if (stomgeueltigButtons)
+            if (gueltigeButtons)
             {
                 steinIstInFigur = Spielfeld[Stein1.ButtonW1 - 1] && Spielfeld[Stein1.ButtonW2 - 1] &&
                                   Spielfeld[Stein1.ButtonW3 - 1] && Spielfeld[Stein1.ButtonW4 - 1];
@@ -405,10 +405,10 @@ namespace Pentakubus
             // Must run before rows are filled, since cell columns are taken from
             // ButtonnummernReverse.
             this.ButtonnummernUmrechnen();
-            int anzahlMatrixSpatlenStein = _originalSteinID_zu_MatrixSpaltenIndex.Count;
+            int anzahlMatrixSpaltenStein = _originalSteinID_zu_MatrixSpaltenIndex.Count;
             // Example: 3 selected stones and 12 marked cells give 15 columns, with cell columns
             // starting at index 3.
-            int gesamtSpaltenAnzahl_Matrix = anzahlMatrixSpatlenStein + AnzahlGesetzterFelder;
+            int gesamtSpaltenAnzahl_Matrix = anzahlMatrixSpaltenStein + AnzahlGesetzterFelder;
             // A zero-width second dimension is avoided by falling back to one column.
             if (gesamtSpaltenAnzahl_Matrix == 0) Matrix = new int[200000, 1]; else Matrix = new int[200000, gesamtSpaltenAnzahl_Matrix];
             MatrixZeilen = new Stein[100000];
@@ -442,10 +442,10 @@ namespace Pentakubus
                                 // cell column. Example: button 57 being the fifth marked cell
                                 // gives ButtonnummernReverse[56] = 4, and with 3 stone columns the
                                 // row gets a 1 in column 7.
-                                if (aktuellerLogischerSteinGrid.ButtonW1 > 0) Matrix[AnzahlZeilen, this.ButtonnummernReverse[aktuellerLogischerSteinGrid.ButtonW1 - 1] + anzahlMatrixSpatlenStein] = 1;
-                                if (aktuellerLogischerSteinGrid.ButtonW2 > 0) Matrix[AnzahlZeilen, this.ButtonnummernReverse[aktuellerLogischerSteinGrid.ButtonW2 - 1] + anzahlMatrixSpatlenStein] = 1;
-                                if (aktuellerLogischerSteinGrid.ButtonW3 > 0) Matrix[AnzahlZeilen, this.ButtonnummernReverse[aktuellerLogischerSteinGrid.ButtonW3 - 1] + anzahlMatrixSpatlenStein] = 1;
-                                if (aktuellerLogischerSteinGrid.ButtonW4 > 0) Matrix[AnzahlZeilen, this.ButtonnummernReverse[aktuellerLogischerSteinGrid.ButtonW4 - 1] + anzahlMatrixSpatlenStein] = 1;
+                                if (aktuellerLogischerSteinGrid.ButtonW1 > 0) Matrix[AnzahlZeilen, this.ButtonnummernReverse[aktuellerLogischerSteinGrid.ButtonW1 - 1] + anzahlMatrixSpaltenStein] = 1;
+                                if (aktuellerLogischerSteinGrid.ButtonW2 > 0) Matrix[AnzahlZeilen, this.ButtonnummernReverse[aktuellerLogischerSteinGrid.ButtonW2 - 1] + anzahlMatrixSpaltenStein] = 1;
+                                if (aktuellerLogischerSteinGrid.ButtonW3 > 0) Matrix[AnzahlZeilen, this.ButtonnummernReverse[aktuellerLogischerSteinGrid.ButtonW3 - 1] + anzahlMatrixSpaltenStein] = 1;
+                                if (aktuellerLogischerSteinGrid.ButtonW4 > 0) Matrix[AnzahlZeilen, this.ButtonnummernReverse[aktuellerLogischerSteinGrid.ButtonW4 - 1] + anzahlMatrixSpaltenStein] = 1;
                                 // A copy is stored because the working stone keeps moving after
                                 // this row is written.
                                 MatrixZeilen[AnzahlZeilen] = aktuellerLogischerSteinGrid.copy();

@@ -29,17 +29,17 @@ namespace Pentakubus
             // left as they are.
             if (spielsteinButtons == null) return;
 
-            foreach (Button studiButton in this.spielsteinButtons)
+            foreach (Button spielsteinButton in this.spielsteinButtons)
             {
                 // A stone's selection state lives only in its BackColor. Any colour other than
                 // PaleGreen counts as not selected, so other code must use this exact colour to
                 // mark a selection.
-                if (studiButton.BackColor == Color.PaleGreen)
+                if (spielsteinButton.BackColor == Color.PaleGreen)
                 {
                     aktuellAusgewaehlteAnzahl++;
                     // An unreadable button name gives ID 0. That stone still counts as selected
                     // but adds no cells, since 0 is in neither range.
-                    int steinID = GetIdFromSpielsteinButton(studiButton);
+                    int steinID = GetIdFromSpielsteinButton(spielsteinButton);
                     if (steinID >= 1 && steinID <= 14) // Tetrarhon
                     {
                         benoetigteAnzahl += 4;
@@ -764,13 +764,13 @@ namespace Pentakubus
 
 
             // Sicherstellen, dass alle Buttons Click-Ereignisse haben
-            foreach (Button studiButton in _squareButtonsList)
+            foreach (Button feldButton in _squareButtonsList)
             {
-                if (studiButton != null)
+                if (feldButton != null)
                 {
                     // Zuerst alten Handler entfernen, falls vorhanden, um doppelte Ausführung zu vermeiden
-                    studiButton.Click -= new EventHandler(this.GridButton_Click_Gemeinsam);
-                    studiButton.Click += new EventHandler(this.GridButton_Click_Gemeinsam);
+                    feldButton.Click -= new EventHandler(this.GridButton_Click_Gemeinsam);
+                    feldButton.Click += new EventHandler(this.GridButton_Click_Gemeinsam);
                 }
                 else
                 {

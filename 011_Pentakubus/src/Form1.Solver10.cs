@@ -669,10 +669,10 @@ namespace Pentakubus
             // Index 0 is the root, so a result of 0 means there is no column to branch on.
             if (GetShortestColumn(Header[0]) != 0)
             {
-                Node eingabe = Header[GetShortestColumn(Header[0])];
-                eingabe.remove(Header);
-                Node down = eingabe.bottom;
-                while (down != eingabe)
+                Node spalte = Header[GetShortestColumn(Header[0])];
+                spalte.remove(Header);
+                Node down = spalte.bottom;
+                while (down != spalte)
                 {
                     LoesungenNode[i1] = down;
                     i1++;
@@ -692,7 +692,7 @@ namespace Pentakubus
                     // i1 is restored so the next candidate row overwrites the same depth slot.
                     i1--;
                 }
-                eingabe.restore(Header);
+                spalte.restore(Header);
             }
         }
 
