@@ -390,8 +390,8 @@ namespace Pentakubus
             {
                 // A fresh array starts all false, so cells vacated by the shift end up cleared
                 // without a separate pass. Cells pushed past an edge are dropped, not wrapped.
-                bool[] neuesSpielfeld = new bool[1280];
-                for (int i = 0; i < 1280; i++)
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // (i + 1) % layer size is the 1-based position inside a layer of Spaltenanzahl
                     // × Zeilenanzahl cells, with 0 standing for the last cell of the layer. Cells
@@ -404,7 +404,7 @@ namespace Pentakubus
                         neuesSpielfeld[i - Welt.Spaltenanzahl] = this.Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     this.Spielfeld[i] = neuesSpielfeld[i];
                 }
@@ -412,7 +412,7 @@ namespace Pentakubus
                 // Cells can fall off an edge, so the count is rebuilt from scratch and may go
                 // down.
                 this.AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (this.Spielfeld[i])
                     {
@@ -434,8 +434,8 @@ namespace Pentakubus
         {
             if (LoesenIstFertig == true)
             {
-                bool[] neuesSpielfeld = new bool[1280];
-                for (int i = 0; i < 1280; i++)
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // The last cell of each row is dropped instead of wrapping into the next row.
                     // With 4 columns, i = 3 is dropped and i = 4 moves to 5. Because the target is
@@ -446,13 +446,13 @@ namespace Pentakubus
                         neuesSpielfeld[i + 1] = this.Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     this.Spielfeld[i] = neuesSpielfeld[i];
                 }
 
                 this.AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (this.Spielfeld[i])
                     {
@@ -474,24 +474,24 @@ namespace Pentakubus
         {
             if (LoesenIstFertig == true)
             {
-                bool[] neuesSpielfeld = new bool[1280];
-                for (int i = 0; i < 1280 - Welt.Spaltenanzahl; i++)
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
+                for (int i = 0; i < Welt.Buttonanzahl - Welt.Spaltenanzahl; i++)
                 {
                     // Only cells outside the last row of their layer move down one row. With 4
                     // columns and 4 rows, positions 12..15 of each layer are dropped. The loop
-                    // bound 1280 - Spaltenanzahl keeps i + Spaltenanzahl inside the array.
+                    // bound Welt.Buttonanzahl - Spaltenanzahl keeps i + Spaltenanzahl inside the array.
                     if (i % (Welt.Spaltenanzahl * Welt.Zeilenanzahl) < Welt.Spaltenanzahl * Welt.Zeilenanzahl - Welt.Spaltenanzahl)
                     {
                         neuesSpielfeld[i + Welt.Spaltenanzahl] = this.Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     this.Spielfeld[i] = neuesSpielfeld[i];
                 }
 
                 this.AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (this.Spielfeld[i])
                     {
@@ -513,8 +513,8 @@ namespace Pentakubus
         {
             if (LoesenIstFertig == true)
             {
-                bool[] neuesSpielfeld = new bool[1280];
-                for (int i = 0; i < 1280; i++)
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // The first cell of each row is dropped instead of wrapping into the previous
                     // row.
@@ -523,13 +523,13 @@ namespace Pentakubus
                         neuesSpielfeld[i - 1] = this.Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     this.Spielfeld[i] = neuesSpielfeld[i];
                 }
 
                 this.AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (this.Spielfeld[i])
                     {
@@ -551,23 +551,23 @@ namespace Pentakubus
         {
             if (LoesenIstFertig == true)
             {
-                bool[] neuesSpielfeld = new bool[1280];
-                for (int i = 0; i < 1280; i++)
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // Whole layers move one layer toward higher indices, and the last layer is
                     // dropped.
-                    if (i < 1280 - Welt.Spaltenanzahl * Welt.Zeilenanzahl)
+                    if (i < Welt.Buttonanzahl - Welt.Spaltenanzahl * Welt.Zeilenanzahl)
                     {
                         neuesSpielfeld[i + Welt.Spaltenanzahl * Welt.Zeilenanzahl] = this.Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     this.Spielfeld[i] = neuesSpielfeld[i];
                 }
 
                 this.AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (this.Spielfeld[i])
                     {
@@ -589,8 +589,8 @@ namespace Pentakubus
         {
             if (LoesenIstFertig == true)
             {
-                bool[] neuesSpielfeld = new bool[1280];
-                for (int i = 0; i < 1280; i++)
+                bool[] neuesSpielfeld = new bool[Welt.Buttonanzahl];
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     // The condition i + 1 > layer size skips the first layer, which is dropped.
                     // Every other cell moves one layer toward lower indices.
@@ -599,13 +599,13 @@ namespace Pentakubus
                         neuesSpielfeld[i - Welt.Spaltenanzahl * Welt.Zeilenanzahl] = this.Spielfeld[i];
                     }
                 }
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     this.Spielfeld[i] = neuesSpielfeld[i];
                 }
 
                 this.AnzahlGesetzterFelder = 0;
-                for (int i = 0; i < 1280; i++)
+                for (int i = 0; i < Welt.Buttonanzahl; i++)
                 {
                     if (this.Spielfeld[i])
                     {
