@@ -113,6 +113,9 @@ public class KugelpyramideTests
         Assert.True(FormProbe.Feld<Button>(f, "btnVor").Visible);
         Assert.Equal(0, Grau(f)); // every ball now shows its piece's colour
         Assert.Equal(14, Kugeln(f).Count(c => c.BackColor != Color.White));
+        // A stored piece holds no cells beyond its balls: three for 13 and 19, four for 14 to 18.
+        Assert.All(f.Loesung.Take(Anzahl(f)), l => Assert.All(new[] { l.Stein13.ButtonW4, l.Stein13.ButtonW5, l.Stein19.ButtonW4, l.Stein19.ButtonW5,
+            l.Stein14.ButtonW5, l.Stein15.ButtonW5, l.Stein16.ButtonW5, l.Stein17.ButtonW5, l.Stein18.ButtonW5 }, w => Assert.Equal(0, w)));
 
         FormProbe.Klick(f, "btn4x4");
         FormProbe.Klick(f, "btnloesung");

@@ -1147,8 +1147,6 @@ namespace Kugelpyramide
         public void LoesungSpeichern(int loesungsnummer)
         {
 
-            int[] Buttonnummern_ausgabe = new int[5];
-
             Stein Stein1 = new Stein();
             Stein Stein2 = new Stein();
             Stein Stein3 = new Stein();
@@ -1175,6 +1173,7 @@ namespace Kugelpyramide
             {
                 Stein Stein1_copy = new Stein();
 
+                int[] Buttonnummern_ausgabe = new int[5];
                 int AnzahlFelder = 0;
 
                 // Id becomes the piece column + 1, giving 1 to 19. If a row held several piece
